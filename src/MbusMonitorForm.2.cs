@@ -12,7 +12,7 @@ namespace PelneDex
         {
             ushort tmp = 0;
 
-            if (Metertype == tMetetype.eMeterType_3235)
+            if (Metertype == tMetetype.eIEM3235)
             {
                 tmp = ctnum_config_glb;
             }
@@ -50,7 +50,7 @@ namespace PelneDex
             ushort tmp = 0;
             ushort vtnum = vtnum_config_glb;
 
-            if (Metertype == tMetetype.eMeterType_3235)
+            if (Metertype == tMetetype.eIEM3235)
             {
                 if ((0x02 == vtnum_config_glb) || (0x03 == vtnum_config_glb))
                 {

@@ -73,6 +73,7 @@ namespace PelneDex
 
             Comm.Parity = Parity.Even; /* set pairty check to even */
             Comm.DataReceived += new SerialDataReceivedEventHandler(comm_DataReceived); /* 指定Com1訊號中斷事件 */
+            Mono_poll(Comm, comm_DataReceived);
             Timer_timeout.Elapsed += new System.Timers.ElapsedEventHandler(theout);
         }
 
@@ -315,7 +316,19 @@ namespace PelneDex
             return (primaryaddr);
         }
 
-        private byte Checksum(byte[] Buffer, byte Length, byte Command_type)
+        /* Mono never raises SerialPort.DataReceived: there a 50 ms timer calls the handler while data waits */
+        internal static void Mono_poll(SerialPort Port, SerialDataReceivedEventHandler Handler)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                System.Windows.Forms.Timer Timer_poll = new System.Windows.Forms.Timer();
+                Timer_poll.Interval = 50;
+                Timer_poll.Tick += delegate { if (Port.IsOpen && Port.BytesToRead > 0) Handler(Port, null); };
+                Timer_poll.Start();
+            }
+        }
+
+        internal static byte Checksum(byte[] Buffer, byte Length, byte Command_type)
         {
             byte checksum = 0;
             byte x = 0;

@@ -13,7 +13,7 @@ namespace PelneDex
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MbusMonitorForm());
+            Application.Run(new MbusloginForm());
         }
     }
 
