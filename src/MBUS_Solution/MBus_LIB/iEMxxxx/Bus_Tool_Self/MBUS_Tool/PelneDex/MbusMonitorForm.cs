@@ -40,8 +40,8 @@ namespace PelneDex
             cbBaudrate_config.SelectedIndex = Baudrateindex;
             tabControl.TabPages.Remove(tabPageMeterConfig);
 
-            Comm_mon.RtsEnable = true;  /* enadle to receive response data */
-            Comm_mon.Parity = Parity.Even; /* set pairty check to even */
+            Comm_mon.RtsEnable = true;  /* enable to receive response data */
+            Comm_mon.Parity = Parity.Even; /* set parity check to even */
             Comm_mon.DataReceived += new SerialDataReceivedEventHandler(comm_DataReceived);
             MbusloginForm.Mono_poll(Comm_mon, comm_DataReceived);
 
