@@ -179,11 +179,14 @@ namespace PelneDex.Tests
                     {
                         byte[] reply = new byte[] { 0xE5 };
                         if (line[1] == 0x40)
+                        {
                             next = 0;
+                        }
                         else
+                        {
                             reply = telegrams[next++ % telegrams.Length];
-                        if (line[1] != 0x40)
                             Requests++;
+                        }
                         line.RemoveRange(0, 5);
                         write(master, reply, reply.Length);
                     }
