@@ -23,10 +23,11 @@ namespace PelneDex
         private void Add_Wiring_CT_Primary(ref byte[] Frame, ref byte Index)
         {
             ushort tmp = 5;
+            ushort typed = 0;
 
-            if (tbCTPrimary_config.Enabled == true)
+            if (tbCTPrimary_config.Enabled == true && UInt16.TryParse(tbCTPrimary_config.Text, out typed))
             {
-                UInt16.TryParse(tbCTPrimary_config.Text, out tmp);
+                tmp = typed;
             }
 
             Frame[Index++] = (byte)(tmp & 0xFF);
@@ -199,7 +200,7 @@ namespace PelneDex
             Frame[2] = (byte)(Length - 6);
             Frame[3] = 0x68;
             Frame[4] = (byte)(0x53 | Byte_bit_fcb);
-            Frame[5] = Convert.ToByte(tbAddress.Text);
+            byte.TryParse(tbAddress.Text, out Frame[5]);
             Frame[6] = 0x51;
         }
 

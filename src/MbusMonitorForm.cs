@@ -468,13 +468,19 @@ namespace PelneDex
 
             lbSystemDT.Text = TempBuilder.ToString();
 
-            DateTime currentime = new DateTime(2000 + (int)(((Temp_data & 0xF0000000) >> 25) + ((Temp_data & 0x00E00000) >> 21)), (Temp_data & 0x0F000000) >> 24
-                                                                                                                                     , (Temp_data & 0X001F0000) >> 16
-                                                                                                                                     , (Temp_data & 0X00001F00) >> 8
-                                                                                                                                     , Temp_data & 0X0000003F, 0);
+            try
+            {
+                DateTime currentime = new DateTime(2000 + (int)(((Temp_data & 0xF0000000) >> 25) + ((Temp_data & 0x00E00000) >> 21)), (Temp_data & 0x0F000000) >> 24
+                                                                                                                                         , (Temp_data & 0X001F0000) >> 16
+                                                                                                                                         , (Temp_data & 0X00001F00) >> 8
+                                                                                                                                         , Temp_data & 0X0000003F, 0);
 
-            dtDatePicker.Value = currentime;
-            dtTimePicker.Value = currentime;
+                dtDatePicker.Value = currentime;
+                dtTimePicker.Value = currentime;
+            }
+            catch (ArgumentOutOfRangeException)
+            {   /* clock not set (month or day 0) or out of range: the pickers keep their date */
+            }
         }
 
         private void Display_Datetime_Last_Alarm(int Temp_data)

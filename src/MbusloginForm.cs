@@ -91,7 +91,8 @@ namespace PelneDex
                 {	/* 確認傳送REQ_UD2_C_FIELD且有收到RSP_UD_C_FIELD回應，再送出REQ_UD2_C_FIELD來獲取full frame */
                     Status_COM ^= (STATUS_COM_SEND_REQ_UD2_FRAME);
                     System.Threading.Thread.Sleep(200);
-                    byte PrimaryAddress = Convert.ToByte(tbAddress.Text);
+                    byte PrimaryAddress = 0;
+                    byte.TryParse(tbAddress.Text, out PrimaryAddress);
                     byte[] Shortframe_Req_buff = new byte[] { 0x10, (byte)0x5B, 0x01, (byte)0x5C, 0x16 };
                     Shortframe_Req_buff[1] = REQ_UD2_C_FIELD;
                     Shortframe_Req_buff[2] = PrimaryAddress;
@@ -270,7 +271,8 @@ namespace PelneDex
         /* transfer NKE frame and wait response */
         public bool Start_Getmeterdata(ref byte[] send_buff)
         {
-            byte PrimaryAddress = Convert.ToByte(tbAddress.Text);
+            byte PrimaryAddress = 0;
+            byte.TryParse(tbAddress.Text, out PrimaryAddress);
             send_buff[1] = SND_NKE_C_FIELD;
             send_buff[2] = PrimaryAddress;
             send_buff[3] = Checksum(send_buff, 2, SHORT_FRAME);

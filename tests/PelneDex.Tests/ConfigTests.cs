@@ -152,6 +152,7 @@ namespace PelneDex.Tests
                 Ui.Wait(300);
                 Assert.Equal(record, session.Text("tbFramerecord"));
 
+                Ui.Get<TextBox>(session.Monitor, "tbAddress").Clear();   /* an erased address asks address 0 */
                 session.Config("btnRstpartialenergy");
                 session.Config("btnRstinputmeteringcnt");
                 session.Read();

@@ -88,7 +88,7 @@ namespace PelneDex.Tests
                 }
                 Ui.Type(session.Login, "tbAddress", "253");
                 Assert.Equal("253", address.Text);
-                address.Text = "0";
+                address.Clear();   /* OK with the address erased asks address 0 */
 
                 session.LogIn();
                 Ui.Get<ToolStripMenuItem>(session.Monitor, "ConfigToolStripMenuItem").PerformClick();
@@ -125,7 +125,9 @@ namespace PelneDex.Tests
                 new byte[] { 0x03, 0xFF, 0x29, 0x45, 0x23, 0x01 },                    /* INT24 CT primary 0x012345 */
                 new byte[] { 0x06, 0xFF, 0x20, 0x9A, 0x78, 0x56, 0x34, 0x12, 0x00 }, /* INT48 operating time */
                 Float(new byte[] { 0x05, 0xFF, 0x0A }, 1.2f),                         /* power factor, capacitive */
-                Float(new byte[] { 0x05, 0xFF, 0x0B }, 49.5f));
+                Float(new byte[] { 0x05, 0xFF, 0x0B }, 49.5f),
+                new byte[] { 0x04, 0x6D, 0, 0, 0, 0 },                                /* meter clock not set: month and day 0 */
+                new byte[] { 0x07, 0x03 }.Concat(BitConverter.GetBytes(123456789012L)).ToArray());   /* active energy of 12 digits in Wh */
             using (ScriptedMeter meter = new ScriptedMeter(telegram))
             using (Session session = new Session(meter.Port).LogIn())
             {
@@ -141,6 +143,8 @@ namespace PelneDex.Tests
                 Assert.Equal("Cap", session.Text("lbPFIndCap"));
                 Assert.Equal("0.800", session.Text("tbPowerFactor"));
                 Assert.Equal("49.5", session.Text("tbFrequency"));
+                Assert.Equal("00.00.2000 00:00", session.Text("lbSystemDT"));
+                Assert.Equal("123456789.012", session.Text("tbActEImp"));
             }
         }
 
@@ -199,9 +203,16 @@ namespace PelneDex.Tests
                 Assert.Equal("400", session.Text("tbVTPrimary"));
                 Assert.Equal("150", session.Text("tbCTPrimary"));
 
+                Ui.Get<TextBox>(session.Monitor, "tbVTPrimary_config").Text = "";   /* erased boxes send their defaults */
+                Ui.Get<TextBox>(session.Monitor, "tbCTPrimary_config").Text = "";
+                session.Config("WireCommand");
+                session.Read();
+                Assert.Equal("100", session.Text("tbVTPrimary"));
+                Assert.Equal("5", session.Text("tbCTPrimary"));
+
                 Ui.Get<ComboBox>(session.Monitor, "cbPwrSysConfig").SelectedIndex = 1;   /* 1Ph2W LN NoVT 1CT */
                 Assert.False(Ui.Get<TextBox>(session.Monitor, "tbVTPrimary_config").Enabled);
-                Ui.Get<TextBox>(session.Monitor, "tbCTPrimary_config").Text = "";
+                Ui.Get<TextBox>(session.Monitor, "tbCTPrimary_config").Text = "0";
                 session.Config("WireCommand", "Config Failure!");
                 session.Read();
                 Assert.Equal("3PH3W", session.Text("tbSystemType"));

@@ -89,11 +89,11 @@ namespace PelneDex
         /// Convert value and modifying the value base unit to kilounit
         /// </summary>
         /// <param name="Temp_data">frame value</param>
-        private float Convert_kilounit(long Temp_data)
+        private double Convert_kilounit(long Temp_data)
         {
-            float Temp_data_float;
-            Temp_data_float = Temp_data / 1000.0f;
-            Temp_data_float = (float)Math.Round(Temp_data_float, 3);     //kWh            
+            double Temp_data_float;
+            Temp_data_float = Temp_data / 1000.0;
+            Temp_data_float = Math.Round(Temp_data_float, 3);     //kWh            
             return Temp_data_float;
         }
 
@@ -870,9 +870,10 @@ namespace PelneDex
         private void Add_Wiring_VT_Primary(ref byte[] Frame, ref byte Index)
         {
             float value_vt_primary = 100;	//UIset_SetWire_VT_Primary
-            if (tbVTPrimary_config.Enabled)
+            float value_vt_typed;
+            if (tbVTPrimary_config.Enabled && float.TryParse(tbVTPrimary_config.Text, out value_vt_typed))
             {
-                float.TryParse(tbVTPrimary_config.Text, out value_vt_primary);
+                value_vt_primary = value_vt_typed;
             }
             byte[] Value_vt_primary = System.BitConverter.GetBytes(value_vt_primary);
             Frame[Index] = Value_vt_primary[0]; Index++;

@@ -205,7 +205,7 @@ namespace PelneDex
         private void Send_short_frame(byte C_field)
         {
             Shortframe_Req_buff[1] = C_field;
-            Shortframe_Req_buff[2] = Convert.ToByte(tbAddress.Text);
+            byte.TryParse(tbAddress.Text, out Shortframe_Req_buff[2]);
             Shortframe_Req_buff[3] = Checksum(Shortframe_Req_buff, 2, SHORT_FRAME);
             Send_frame(Shortframe_Req_buff, 5);
         }
