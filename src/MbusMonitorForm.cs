@@ -1,1052 +1,221 @@
 using System;
+using System.IO.Ports;
 using System.Text;
+using System.Timers;
 using System.Windows.Forms;
+using System.Threading;
+
 
 namespace PelneDex
 {
-    public partial class MbusMonitorForm : Form
+    public partial class MbusMonitorForm : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Math usage: BitConverter.ToInt32 #Returns a 32-bit signed integer converted from 4 bytes at a specified position in a byte array.
-        /// </summary>
-        private void Display_Value_eINT24(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
-        {
-            byte TimeIndex;
-            byte Tempdata = (byte)Length;                     //length
-
-            byte[] TempByte = new byte[Tempdata + 1];
-
-            for (TimeIndex = 0; TimeIndex < Tempdata; TimeIndex++)
-                TempByte[TimeIndex] = Rec_frame_ud[Num_frame, index_frame_parse + TimeIndex];
-
-            int TempVariable = BitConverter.ToInt32(TempByte, 0);
-
-            if (tVariableType.eDIAGNOSTICS_ACTIVE_BITMAPS == Variabletype)
-            {
-                Display_Diagnostices_active_Bitmaps(TempVariable);
-            }
-            else if (tVariableType.eACTIVE_TARIFF_NUM == Variabletype)
-            {
-                Display_Active_Tariff_Number(TempVariable);
-            }
-            else if (tVariableType.eENERGY_PULSE_DUARTION == Variabletype)
-            {
-                Display_Energy_Pulse_Duration(TempVariable);
-            }
-            else if (tVariableType.eDIGITAL_OUTPUT_ASSOCIAION == Variabletype)
-            {
-                Display_Digital_Output_Association(TempVariable);
-            }
-            else if (tVariableType.eDIGITAL_INPUT_ASSOCIATION == Variabletype)
-            {
-                Display_Digital_Input_Association(TempVariable);
-            }
-            else if (tVariableType.eDIGITALINPUT_CONTROLMODE == Variabletype)
-            {
-                Display_Digital_Input_Controlmode(TempVariable);
-            }
-            else if (tVariableType.eDIGITALOUTPUT_CONTROLMODE_STATUS == Variabletype)
-            {
-                Display_Digital_Output_Controlmode_status(TempVariable);
-            }
-            else if (tVariableType.eNUM_OF_PHASES == Variabletype)
-            {
-                Display_Num_Of_Phases(TempVariable);
-            }
-            else if (tVariableType.eNUM_OF_WIRES == Variabletype)
-            {
-                Display_Num_Of_Wires(TempVariable);
-            }
-            else if (tVariableType.ePOWERSYSTEM_CONFIG == Variabletype)
-            {
-                Display_Powersystem_config(TempVariable);
-                Wiringtype = (tWiringtype)(byte)TempVariable;
-            }
-            else if (tVariableType.eNOMINAL_FREG == Variabletype)
-            {
-                Display_Nominal_Freq(TempVariable);
-            }
-            else if (tVariableType.eNUM_OF_VT == Variabletype)
-            {
-                Display_Num_VTs(TempVariable);
-                vtnum = (byte)TempVariable;
-            }
-            else if (tVariableType.eVT_SECONDARY == Variabletype)
-            {
-                Display_VT_Secondary(TempVariable);
-            }
-            else if (tVariableType.eNUM_OF_CT == Variabletype)
-            {
-                Display_Num_CTs(TempVariable);
-                ctnum = (byte)TempVariable;
-            }
-            else if (tVariableType.eCT_PRIMARY == Variabletype)
-            {
-                Display_CT_Primary(TempVariable);
-            }
-            else if (tVariableType.eCT_SECONDARY == Variabletype)
-            {
-                Display_CT_Secondary(TempVariable);
-            }
-            else if (tVariableType.eVT_CONNECTION_TYPE == Variabletype)
-            {
-                Display_VT_Connection_type(TempVariable);
-            }
-            else
-            {
-                MessageBox.Show("Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
-        }
-
-        private void Display_Diagnostices_active_Bitmaps(int Temp_data)
-        {
-            if (0x1 == (Temp_data & 0x1))
-            {
-                txtErrorReport.AppendText("[Code 101] - EEPROM Error." + Environment.NewLine);
-            }
-            if (0x2 == (Temp_data & 0x2))
-            {
-                txtErrorReport.AppendText("[Code 102] - EEPROM Error." + Environment.NewLine);
-            }
-            if (0x4 == (Temp_data & 0x4))
-            {
-                txtErrorReport.AppendText("[Code 201] - Frequency Setting Error." + Environment.NewLine);
-            }
-            if (0x8 == (Temp_data & 0x8))
-            {
-                txtErrorReport.AppendText("[Code 202] - Wiring Error." + Environment.NewLine);
-            }
-            if (0x10 == (Temp_data & 0x10))
-            {
-                txtErrorReport.AppendText("[Code 203] - Phase Sequence Error." + Environment.NewLine);
-            }
-            if (0x20 == (Temp_data & 0x20))
-            {
-                txtErrorReport.AppendText("[Code 204] - Negative Active Energy error." + Environment.NewLine);
-            }
-            if (0x40 == (Temp_data & 0x40))
-            {
-                txtErrorReport.AppendText("[Code 205] - Date Time Error." + Environment.NewLine);
-            }
-            if (0x80 == (Temp_data & 0x80))
-            {
-                txtErrorReport.AppendText("[Code 206] - Energy Pulse Missing Error." + Environment.NewLine);
-            }
-            if (0x100 == (Temp_data & 0x100))
-            {
-                txtErrorReport.AppendText("[Code 207] - Clock Error." + Environment.NewLine);
-            }
-        }
-
-        private void Display_Active_Tariff_Number(int Temp_data)
-        {
-            tbCurrentRate.Clear();
-            tbCurrentRate.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Energy_Pulse_Duration(int Temp_data)
-        {
-            byte i = 0;
-            ushort[] EnergyPulseIndex = { 50, 100, 200, 300 };
-
-            tbEnergyPulseDuration.Clear();
-            tbEnergyPulseDuration.AppendText(Convert.ToString(Temp_data));
-
-            foreach (ushort EnergyPulseNumric in EnergyPulseIndex)
-            {
-                if (EnergyPulseNumric == Temp_data)
-                {
-                    cbPulseduration.SelectedIndex = i;
-                    break;
-                }
-                else
-                    i++;
-            }
-        }
-        private void Display_Digital_Output_Association(int Temp_data)
-        {
-            InformationBuilder.Clear();
-
-            if (Temp_data == 0)
-            {
-                InformationBuilder.Append("Disable");
-            }
-            else if (1 == Temp_data)
-            {
-                InformationBuilder.Append("DO1 enable for active energy pulse output");
-            }
-            else
-                MessageBox.Show("Digital Output Association Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-
-            lbDOassociation.Text = InformationBuilder.ToString();
-        }
-
-        private void Display_Digital_Input_Association(int Temp_data)
-        {
-            InformationBuilder.Clear();
-
-            if (Temp_data == 0)
-            {
-                InformationBuilder.Append("Disable for input metering");
-            }
-            else if (1 == Temp_data)
-            {
-                InformationBuilder.Append("Enable for input metering");
-            }
-            else
-                MessageBox.Show("Digital Input Association Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-
-            lbDIassociation.Text = InformationBuilder.ToString();
-        }
-
-        private void Display_Digital_Input_Controlmode(int Temp_data)
-        {
-            InformationBuilder.Clear();
-
-            if (Temp_data == 0)
-            {
-                InformationBuilder.Append("Normal(Input Status)");
-            }
-            else if (2 == Temp_data)
-            {
-                InformationBuilder.Append("Multi-tariff Control");
-            }
-            else if (3 == Temp_data)
-            {
-                InformationBuilder.Append("Input Metering");
-            }
-            else if (5 == Temp_data)
-            {
-                InformationBuilder.Append("Partial Energy Reset");
-            }
-            else
-            {
-                InformationBuilder.Append("Digital Input Control Mode Error");
-            }
-
-            tbCtrlMode.Clear();
-            tbCtrlMode.AppendText(InformationBuilder.ToString());
-        }
-
-
-        private void Display_Digital_Output_Controlmode_status(int Temp_data)
-        {
-            InformationBuilder.Clear();
-
-            if (0x02 == Temp_data)
-            {
-                InformationBuilder.Append("Alarm");
-
-                cbDOctrlmode.SelectedIndex = 0;
-            }
-            else if (0x03 == Temp_data)
-            {
-                InformationBuilder.Append("Energy");
-
-                cbDOctrlmode.SelectedIndex = 1;
-            }
-            else if (0xffff == Temp_data)
-            {
-                InformationBuilder.Append("Disable");
-
-                cbDOctrlmode.SelectedIndex = 2;
-            }
-            else
-            {
-                InformationBuilder.Append("Digital Output Control Mode status Error");
-            }
-
-            tbDOCtrlMode.Clear();
-            tbDOCtrlMode.AppendText(InformationBuilder.ToString());
-        }
-
-        private void Display_Num_Of_Phases(int Temp_data)
-        {
-
-        }
-
-        private void Display_Num_Of_Wires(int Temp_data)
-        {
-
-        }
-
-        private void Display_Powersystem_config(int Temp_data)
-        {
-            InformationBuilder.Clear();
-
-            if (Temp_data == 0)
-            {
-                InformationBuilder.Append("1PH2W L-N");
-            }
-            else if (1 == Temp_data)
-            {
-                InformationBuilder.Append("1PH2W L-L");
-            }
-            else if (2 == Temp_data)
-            {
-                InformationBuilder.Append("1PH3W L-L with N");
-            }
-            else if (3 == Temp_data)
-            {
-                InformationBuilder.Append("3PH3W");
-            }
-            else if (11 == Temp_data)
-            {
-                InformationBuilder.Append("3PH4W");
-            }
-            else if (13 == Temp_data)
-            {
-                InformationBuilder.Append("1PH4W multi L with N");
-            }
-            else
-                MessageBox.Show("Powersystem config Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-
-            tbSystemType.Clear();
-            tbSystemType.AppendText(InformationBuilder.ToString());
-        }
-
-        private void Display_Nominal_Freq(int Temp_data)
-        {
-            byte i = 0;
-            ushort[] FreqType = { 50, 60 };
-
-            tbNominalFreq.Clear();
-            tbNominalFreq.AppendText(Convert.ToString(Temp_data));
-
-            foreach (ushort FreqNumric in FreqType)
-            {
-                if (Temp_data == FreqNumric)
-                {
-                    cbNominalFreq.SelectedIndex = i;
-                    break;
-                }
-                else
-                    i++;
-            }
-        }
-
-        private void Display_Num_VTs(int Temp_data)
-        {
-            tbVTNum.Clear();
-            tbVTNum.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_VT_Secondary(int Temp_data)
-        {
-            byte i = 0;
-            ushort[] VtSecondaryIndex = { 100, 110, 115, 120 };
-
-            tbVTSecondary.Clear();
-            tbVTSecondary.AppendText(Convert.ToString(Temp_data));
-
-            foreach (ushort VtSecondaryNuminc in VtSecondaryIndex)
-            {
-                if (Temp_data == VtSecondaryNuminc)
-                {
-                    cbVtSecondary.SelectedIndex = i;
-                    break;
-                }
-                else
-                    i++;
-            }
-        }
-
-        private void Display_Num_CTs(int Temp_data)
-        {
-            tbCTNum.Clear();
-            tbCTNum.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_CT_Primary(int Temp_data)
-        {
-            tbCTPrimary.Clear();
-            tbCTPrimary.AppendText(Convert.ToString(Temp_data));
-            tbCTPrimary_config.Text = Temp_data.ToString();
-        }
-
-        private void Display_CT_Secondary(int Temp_data)
-        {
-            byte i = 0;
-            ushort[] CTSecondaryType = { 1, 5 };
-
-            tbCTSecondary.Clear();
-            tbCTSecondary.AppendText(Convert.ToString(Temp_data));
-            foreach (ushort CTSecondaryNumric in CTSecondaryType)
-            {
-                if (Temp_data == CTSecondaryNumric)
-                {
-                    cbCtSecondary.SelectedIndex = i;
-                    break;
-                }
-                else
-                    i++;
-            }
-        }
-
-        private void Display_VT_Connection_type(int Temp_data)
-        {
-            InformationBuilder.Clear();
-            if (Temp_data == 0)
-            {
-                InformationBuilder.Append("Direct Connect");
-            }
-            else if (1 == Temp_data)
-            {
-                InformationBuilder.Append("3PH3W(2VTs)");
-            }
-            else if (2 == Temp_data)
-            {
-                InformationBuilder.Append("3PH4W(3VTs)");
-            }
-            else
-                MessageBox.Show("VT Connection Type Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-
-            tbVTConnType.Clear();
-            tbVTConnType.AppendText(InformationBuilder.ToString());
-        }
-
-        /// <summary>
-        /// Math usage: BitConverter.ToInt32 #Returns a 32-bit signed integer converted from 4 bytes at a specified position in a byte array.
-        /// </summary>
-        private void Display_Value_eINT32(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
-        {
-            byte TimeIndex;
-            byte Tempdata = (byte)Length;                     //length
-
-            byte[] TempByte = new byte[Tempdata];
-
-            for (TimeIndex = 0; TimeIndex < Tempdata; TimeIndex++)
-                TempByte[TimeIndex] = Rec_frame_ud[Num_frame, index_frame_parse + TimeIndex];
-
-            int TempVariable = BitConverter.ToInt32(TempByte, 0);   //Change to 32-bit signed integer converted from 4 bytes
-
-            if (tVariableType.eDATETIME_ENERGYRESET == Variabletype)
-            {
-                Display_Datetime_Energyreset(TempVariable);
-            }
-            else if (tVariableType.eDATETIME_INPUTMETERING_RESET == Variabletype)
-            {
-                Display_Datetime_Inputmetering_Reset(TempVariable);
-            }
-            else if (tVariableType.eDATETIME_SYSTEM_MULREG == Variabletype)
-            {
-                Display_Datetime_System_Mulreg(TempVariable);
-            }
-            else if (tVariableType.eDATETIME_LAST_ALARM == Variabletype)
-            {
-                Display_Datetime_Last_Alarm(TempVariable);
-            }
-            else
-            {
-                MessageBox.Show("Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
-        }
-
-        private void Display_Datetime_Energyreset(int Temp_data)
-        {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            TempBuilder = Convert_datetime_format(Temp_data);
-
-            lbResetPartEDT.Text = TempBuilder.ToString();
-        }
-
-        private void Display_Datetime_Inputmetering_Reset(int Temp_data)
-        {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            TempBuilder = Convert_datetime_format(Temp_data);
-
-            lbResetInputMeteringDT.Text = TempBuilder.ToString();
-        }
-
-        private void Display_Datetime_System_Mulreg(int Temp_data)
-        {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            TempBuilder = Convert_datetime_format(Temp_data);
-
-            lbSystemDT.Text = TempBuilder.ToString();
-
-            try
-            {
-                DateTime currentime = new DateTime(2000 + (int)(((Temp_data & 0xF0000000) >> 25) + ((Temp_data & 0x00E00000) >> 21)), (Temp_data & 0x0F000000) >> 24
-                                                                                                                                         , (Temp_data & 0X001F0000) >> 16
-                                                                                                                                         , (Temp_data & 0X00001F00) >> 8
-                                                                                                                                         , Temp_data & 0X0000003F, 0);
-
-                dtDatePicker.Value = currentime;
-                dtTimePicker.Value = currentime;
-            }
-            catch (ArgumentOutOfRangeException)
-            {   /* clock not set (month or day 0) or out of range: the pickers keep their date */
-            }
-        }
-
-        private void Display_Datetime_Last_Alarm(int Temp_data)
-        {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            TempBuilder = Convert_datetime_format(Temp_data);
-
-            lbLastAlarmDT.Text = TempBuilder.ToString();
-        }
-
-        private StringBuilder Convert_datetime_format(int Temp_data)
-        {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            byte Year = 0;
-            byte Month = 0;
-            byte Day = 0;
-            byte Hour = 0;
-            byte Clock = 0;
-
-            TempBuilder.Clear();
-
-            Year = (byte)(((Temp_data & 0xF0000000) >> 25) + ((Temp_data & 0x00E00000) >> 21));
-
-            Month = (byte)((Temp_data & 0x0F000000) >> 24);
-
-            Day = (byte)((Temp_data & 0X001F0000) >> 16);
-
-            Hour = (byte)((Temp_data & 0X00001F00) >> 8);
-
-            Clock = (byte)(Temp_data & 0X0000003F);
-
-            Year = ConverttoDecimal(Year);
-
-            Month = ConverttoDecimal(Month);
-
-            Day = ConverttoDecimal(Day);
-
-            Hour = ConverttoDecimal(Hour);
-
-            Clock = ConverttoDecimal(Clock);
-
-            TempBuilder.Append(Month.ToString("X2") + "." + Day.ToString("X2") + ".20" + Year.ToString("X2") + " " + Hour.ToString("X2") + ":" + Clock.ToString("X2"));
-
-            return TempBuilder;
-        }
-
-        private byte ConverttoDecimal(byte data)
-        {
-            data = (byte)((data / 10 << 4) + (data % 10));
-
-            return data;
-        }
-
-        /// <summary>
-        /// Math usage: BitConverter.ToSingle #Returns a single-precision floating point number converted from four bytes at a specified position in a byte array.
-        /// </summary>
-        private void Display_Value_eFLOAT32(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
-        {
-            byte TimeIndex;
-            byte Tempdata = (byte)Length;                     //length
-
-            byte[] TempByte = new byte[Tempdata];
-
-            for (TimeIndex = 0; TimeIndex < Tempdata; TimeIndex++)
-                TempByte[TimeIndex] = Rec_frame_ud[Num_frame, index_frame_parse + TimeIndex];
-
-            float TempVariable = BitConverter.ToSingle(TempByte, 0);
-
-            if (tVariableType.eCURRENT_I1 == Variabletype)
-            {
-                Display_Current1(TempVariable);
-            }
-            else if (tVariableType.eCURRENT_I2 == Variabletype)
-            {
-                Display_Current2(TempVariable);
-            }
-            else if (tVariableType.eCURRENT_I3 == Variabletype)
-            {
-                Display_Current3(TempVariable);
-            }
-            else if (tVariableType.eCURRENT_AVG == Variabletype)
-            {
-                Display_Current_Avg(TempVariable);
-            }
-            else if (tVariableType.eVOLTAGE_L1L2 == Variabletype)
-            {
-                Display_Voltage_L1L2(TempVariable);
-            }
-            else if (tVariableType.eVOLTAGE_L2L3 == Variabletype)
-            {
-                Display_Voltage_L2L3(TempVariable);
-            }
-            else if (tVariableType.eVOLTAGE_L3L1 == Variabletype)
-            {
-                Display_Voltage_L3L1(TempVariable);
-            }
-            else if (tVariableType.eVOLTAGE_LL_AVG == Variabletype)
-            {
-                Display_Voltage_LL_avg(TempVariable);
-            }
-            else if (tVariableType.eVOLTAGE_L1N == Variabletype)
-            {
-                Display_Voltage_L1N(TempVariable);
-            }
-            else if (tVariableType.eVOLTAGE_L2N == Variabletype)
-            {
-                Display_Voltage_L2N(TempVariable);
-            }
-            else if (tVariableType.eVOLTAGE_L3N == Variabletype)
-            {
-                Display_Voltage_L3N(TempVariable);
-            }
-            else if (tVariableType.eVOLTAGE_LN_AVG == Variabletype)
-            {
-                Display_Voltage_LN_avg(TempVariable);
-            }
-            else if (tVariableType.eACTPOWER_L1 == Variabletype)
-            {
-                Display_Actpower_1(TempVariable);
-            }
-            else if (tVariableType.eACTPOWER_L2 == Variabletype)
-            {
-                Display_Actpower_2(TempVariable);
-            }
-            else if (tVariableType.eACTPOWER_L3 == Variabletype)
-            {
-                Display_Actpower_3(TempVariable);
-            }
-            else if (tVariableType.eACTPOWER_TOTAL == Variabletype)
-            {
-                Display_Actpower_Total(TempVariable);
-            }
-            else if (tVariableType.eREAPOWER_TOTAL == Variabletype)
-            {
-                Display_Reactpower_Total(TempVariable);
-            }
-            else if (tVariableType.eAPPPOWER_TOTAL == Variabletype)
-            {
-                Display_Apppower_Total(TempVariable);
-            }
-            else if (tVariableType.ePOWERFACTOR == Variabletype)
-            {
-                Display_Powerfactor(TempVariable);
-            }
-            else if (tVariableType.eFREQUENCY == Variabletype)
-            {
-                Display_Frequency(TempVariable);
-            }
-            else if (tVariableType.ePULSE_WEIGHT == Variabletype)
-            {
-                Display_Pulseweight(TempVariable);
-            }
-            else if (tVariableType.ePULSE_CONSTANT == Variabletype)
-            {
-                Display_Pulseconstant(TempVariable);
-            }
-            else if (tVariableType.ePICKUP_SETPOINT == Variabletype)
-            {
-                Display_Pickup_Setpoint(TempVariable);
-            }
-            else if (tVariableType.eVALUE_LAST_ALARM == Variabletype)
-            {
-                Display_Lastalarm_Value(TempVariable);
-            }
-            else if (tVariableType.eVT_PRIMARY == Variabletype)
-            {
-                Display_VTPrimary(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_TOTAL_DELIVER_FLOAT == Variabletype)
-            {
-                Display_Total_Active_Energy_Import_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_TOTAL_EXPORT_FLOAT == Variabletype)
-            {
-                Display_Total_Active_Energy_Export_Float(TempVariable);
-            }
-            else if (tVariableType.eREACTENERGY_TOTAL_DELIVER_FLOAT == Variabletype)
-            {
-                Display_Total_Reactive_Energy_Import_Float(TempVariable);
-            }
-            else if (tVariableType.eREACTENERGY_TOTAL_EXPORT_FLOAT == Variabletype)
-            {
-                Display_Total_Reactive_Energy_Export_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_PARTIAL_IMPORT_FLOAT == Variabletype)
-            {
-                Display_Partial_Active_Energy_Import_Float(TempVariable);
-            }
-            else if (tVariableType.eREACTENERGY_PARTIAL_IMPORT_FLOAT == Variabletype)
-            {
-                Display_Partial_Reactive_Energy_Import_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_IMPORT_L1_FLOAT == Variabletype)
-            {
-                Display_Active_Energy_Import_Phase1_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_IMPORT_L2_FLOAT == Variabletype)
-            {
-                Display_Active_Energy_Import_Phase2_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_IMPORT_L3_FLOAT == Variabletype)
-            {
-                Display_Active_Energy_Import_Phase3_Float(TempVariable);
-            }
-            else if (tVariableType.eINPUTMETERING_VALUE_1_FLOAT == Variabletype)
-            {
-                Display_Input_Metering_Accumlation_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_DELIVER_RATE1_FLOAT == Variabletype)
-            {
-                Display_Rate_A_Active_Energy_Import_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_DELIVER_RATE2_FLOAT == Variabletype)
-            {
-                Display_Rate_B_Active_Energy_Import_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_DELIVER_RATE3_FLOAT == Variabletype)
-            {
-                Display_Rate_C_Active_Energy_Import_Float(TempVariable);
-            }
-            else if (tVariableType.eACTENERGY_DELIVER_RATE4_FLOAT == Variabletype)
-            {
-                Display_Rate_D_Active_Energy_Import_Float(TempVariable);
-            }
-            else
-                MessageBox.Show("FLOAT32 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-        }
-
-        private void Display_Current1(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbCurPhase1.Clear();
-            tbCurPhase1.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Current2(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbCurPhase2.Clear();
-            tbCurPhase2.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Current3(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbCurPhase3.Clear();
-            tbCurPhase3.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Current_Avg(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbCurPhaseAvg.Clear();
-            tbCurPhaseAvg.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Voltage_L1L2(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVoltL1L2.Clear();
-            tbVoltL1L2.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Voltage_L2L3(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVoltL2L3.Clear();
-            tbVoltL2L3.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Voltage_L3L1(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVoltL3L1.Clear();
-            tbVoltL3L1.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Voltage_LL_avg(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVoltLLAvg.Clear();
-            tbVoltLLAvg.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Voltage_L1N(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVoltL1N.Clear();
-            tbVoltL1N.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Voltage_L2N(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVoltL2N.Clear();
-            tbVoltL2N.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Voltage_L3N(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVoltL3N.Clear();
-            tbVoltL3N.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Voltage_LN_avg(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVoltLNAvg.Clear();
-            tbVoltLNAvg.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Actpower_1(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbActPowerPh1.Clear();
-            tbActPowerPh1.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Actpower_2(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbActPowerPh2.Clear();
-            tbActPowerPh2.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Actpower_3(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbActPowerPh3.Clear();
-            tbActPowerPh3.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Actpower_Total(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbActPowerSum.Clear();
-            tbActPowerSum.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Reactpower_Total(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbRctPowerSum.Clear();
-            tbRctPowerSum.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Apppower_Total(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbAppPowerSum.Clear();
-            tbAppPowerSum.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Powerfactor(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            if (Temp_data.Equals(0f) || Temp_data.Equals(1f) || Temp_data.Equals(-1f) || Temp_data.Equals(-2f) || Temp_data.Equals(2f))
-            {
-                lbPFIndCap.Text = "";
-
-                tbPowerFactor.Text = Temp_data.ToString("F3");
-            }
-            else
-            {
-                if (Temp_data > -1 && Temp_data < 1)
-                {
-                    lbPFIndCap.Text = "Ind";
-                }
-                else if ((Temp_data > -2.0) && (Temp_data < -1))
-                {
-                    lbPFIndCap.Text = "Cap";
-                    Temp_data = -2 - Temp_data;
-                }
-                else if ((Temp_data > 1.0) && (Temp_data < 2))
-                {
-                    lbPFIndCap.Text = "Cap";
-                    Temp_data = 2 - Temp_data;
-                }
-
-                tbPowerFactor.Text = Temp_data.ToString("F3");
-            }
-        }
-
-        private void Display_Frequency(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbFrequency.Clear();
-            tbFrequency.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_Pulseweight(float Temp_data)
-        {
-            byte i = 0;
-            float[] PulseweightType_ie32 = { 1, 10, 20, 100, 200, 1000 };
-            float[] PulseweightType_ie23 = { 0.01f, 0.1f, 1, 10, 100, 500 };
-
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbPulseweight.Clear();
-            tbPulseweight.AppendText(Convert.ToString(Temp_data));
-            if (tMetetype.eIEM3135 == Metertype)
-            {
-                foreach (float PulseweightNumric in PulseweightType_ie32)
-                {
-                    float PulseweightIndex = (float)PulseweightNumric;
-
-                    if (Temp_data == PulseweightIndex)
+        private SerialPort Comm_mon = new SerialPort();
+
+        private const byte SHORT_FRAME = 0;
+        private const byte LONG_FRAME = 1;
+        private const byte REC_FRAME_AMOUNT = 3;//Long frame, data_field include multiple readout.
+
+        //short frame
+        private const byte SND_NKE_C_FIELD = 0x40;
+        private const byte REQ_UD2_C_FIELD = 0x5B;
+        //long frame
+        private const byte LONG_FRAME_START_FLAG = 0x68;
+        private const byte LONG_FRAME_C_FIELD_SND_UD = 0x53;//from master to meter, user daat is cotained in frame and its length excute CI_field is longer than 1byte.
+        private const byte LONG_FRAME_CI_FIELD_SND_UD = 0x51;//from master to meter, user daat is cotained in frame and its length is one byte.
+        private const byte LONG_FRAME_START_LOCATION = 0x00;
+        private const byte LONG_FRAME_LENGTH_LOCATION = 0x01;
+        private const byte LONG_FRAME_LENGTH_REP_LOACTION = 0x02;
+        private const byte LONG_FRAME_START__REP_LOCATION = 0x03;
+        private const byte LONG_FRAME_C_FIELD_LOCATION = 0x04;
+        private const byte LONG_FRAME_A_FIELD_LOCAITON = 0x05;
+        private const byte LONG_FRAME_CI_FIELD_LOCATION = 0x06;
+        private const byte LONG_FRAME_USERDATA_START_LOCATION = 0x07;
+        private const byte RES_LONG_FRAME_STATUS_LOACTION = 16;
+
+        // value of VIFE code
+        private const byte VIFE_DIGITAL_INPUT_CONTROLMODE = 0x1B;
+        private const byte VIFE_DIGITAL_OUTPUT_CONTROLMODE_STATUS = 0x1A;
+        private const byte VIF_PRIMARY_ADDRESS = 0x7A;
+        private const byte VIFE_INPUT_METERING_ACCUMULATION = 0x61;
+        private const byte VIFE_NOMINAL_FREQUENCY = 0x24;
+        private const byte VIFE_CLEAR_CONTENT = 0x07;
+        private const byte SET_BAUDRATE = 0xB8;
+
+        //DIF pattern
+        private const byte DIF_NODATA = 0x00;
+        private const byte DIF_INT8 = 0x01;
+        private const byte DIF_INT16 = 0x02;
+        private const byte DIF_INT24 = 0x03;
+        private const byte DIF_INT32 = 0x04;
+        private const byte DIF_FLOAT32 = 0x05;
+
+        // user data start location
+        private const byte DATAFIELD_START_POSITION = 19;
+        private const byte SERIAL_NUM_POSITION = 0x07;
+        private const byte LENGTH_SERIALNUM_DATA = 0x04;
+
+        //Datafield option
+        private const byte EXTEND_ENABLE_BIT = 0x80;
+
+        //Value information fiels
+        private const byte VIF_ENERGY = 0x03;
+        private const byte VIF_POWER = 0x2E;
+        private const byte VIF_DATETIME = 0x6D;
+        private const byte VIF_EXTENSION = 0xFD;    // extension of VIF of digital output status/ digital input status / control setting
+        private const byte VIF_MANU_SPECIFIC = 0xFF;//manufacturer specific.
+        private const byte VIF_FD_MANUFACTURER = 0x0A;
+        private const byte VIF_FD_MODEL = 0x0C;
+        private const byte VIF_FD_FIRMWAREVERSION = 0x0E;
+        private const byte VIF_FD_ERRORFLAGS = 0x17;
+        private const byte VIF_FD_DIGITALOUTPUT = 0x1A;
+        private const byte VIF_FD_DIGITALINPUT = 0x1B;
+        private const byte VIF_FD_VOLTAGE = 0x49;
+        private const byte VIF_FD_CURRENT = 0x5C;
+        private const byte VIF_FD_CUMULATION_CNT = 0x61;
+
+        //value information field extension
+        //RMS value
+        private const byte VIFE_CURRENT_AVG = 0x00; // Current Average
+        private const byte VIFE_L1 = 0x01; //L1
+        private const byte VIFE_L2 = 0x02;//L2
+        private const byte VIFE_L3 = 0x03;//L3
+        private const byte VIFE_LN_AVG = 0x04;//LN average
+        private const byte VIFE_L1L2 = 0x05;//L1L2
+        private const byte VIFE_L2L3 = 0x06;//L2L3
+        private const byte VIFE_L3L1 = 0x07;// L3L1
+        private const byte VIFE_LL_AVG = 0x08;//LL average
+        private const byte VIFE_EXPORT_ENERGY = 0x09;       //export
+        private const byte VIFE_POWER_FACTOR = 0x0A;
+        private const byte VIFE_FREQUENCY = 0x0B;
+        private const byte VIFE_ENERGY_RST_DATETIME = 0x0C;//last resettable energy reset datetime.
+        private const byte VIFE_PARTIAL_ENERGY = 0x0D;// partial energy
+        private const byte VIFE_INPUTMETERING_ACCU_RST_DATETIME = 0x0E;
+        private const byte VIFE_NUM_OF_ACTIVE_TARIFF = 0x10;
+        private const byte VIFE_MULTI_TARIFF_CONTROL_MODE = 0x11;
+        private const byte VIFE_METER_OPERATION_TIME = 0x20;
+        private const byte VIFE_NUM_OF_PHASES = 0x21;
+        private const byte VIFE_NUM_OF_WIRES = 0x22;
+        private const byte VIFE_POWER_SYSTEM_CONFIGUARTION = 0x23;
+        private const byte VIFE_NORMINAL_FREQUENCY = 0x24;
+        private const byte VIFE_NUM_OF_VTS = 0x25;
+        private const byte VIFE_VT_PRIMARY = 0x26;
+        private const byte VIFE_VT_SECONDARY = 0x27;
+        private const byte VIFE_NUM_OF_CTS = 0x28;
+        private const byte VIFE_CT_PRIMARY = 0x29;
+        private const byte VIFE_CT_SECONDARY = 0x2A;
+        private const byte VIFE_VT_CONNECTION_TYPE = 0x2B;
+        private const byte VIFE_PULSE_DURATION = 0x2C;
+        private const byte VIFE_DIGITAL_OUTPUT_ASSOCIATION = 0x2D;
+        private const byte VIFE_PULSE_WEIGHT = 0x2E;
+        private const byte VIFE_PULSE_CONSTANT = 0x2F;
+        private const byte VIFE_DIGITAL_INTPUT_ASSOCIATION = 0x30;
+        private const byte VIFE_DIGITAL_INPUT_STATUS = 0x32;
+        private const byte VIFE_OVERLOAD_ALARM_SETUP = 0x34;
+        private const byte VIFE_PICKUP_SETPOINT = 0x35;
+        private const byte VIFE_DIGITAL_OUTPUT_ASSOCIATE = 0x36;
+        private const byte VIFE_ACTIVATED_STATUS = 0x37;
+        private const byte VIFE_UNACKNOWLEDGED_STATUS = 0x38;
+        private const byte VIFE_DATETIME_LAST_ALARM = 0x39;
+        private const byte VIFE_VALUE_LAST_ALARM = 0x3A;
+
+        private byte Byte_fcb_mask = 0x20;//FCB bit mask
+        private byte Byte_bit_fcb = 0x20;//FCB bit
+
+        private StringBuilder Builderinstance = new StringBuilder();
+
+        public string Com_name;
+        public byte Baudrateindex;
+        public string Address_Setting;
+        public byte Metertypeindex;
+        public byte Modeindex;
+        private tMetetype Metertype;
+        private string StringCaption;
+        private tMode Mode;
+        public ushort Cnt_internal_index;
+        public byte frame_index;
+
+        private System.Timers.Timer Timer_opencom_delay = new System.Timers.Timer(1500);
+        private System.Timers.Timer Timer_timeout = new System.Timers.Timer(1500);
+        private System.Timers.Timer Timer_resendinterval = new System.Timers.Timer(1000);
+        private System.Timers.Timer Timer_configdelay = new System.Timers.Timer(2000);           //blink message box
+        private System.Timers.Timer Timer_alarmblink = new System.Timers.Timer(2000);            //blink the alarm enable/ or disable
+
+
+    
+        private byte Cnt_frame_num;  //received frame cnt
+    
+        private tSatus Status = tSatus.eIdle;
+        private bool Flg_end;                   //end the cycle flag
+        private bool Flg_alldatareadout;        //all frame of data cycle readout.
+        private bool Result_checksum;
+
+        private byte[] Shortframe_Req_buff = new byte[]
                     {
-                        cbPulseweight.SelectedIndex = i;
-                        break;
-                    }
-                    else
-                        i++;
-                }
-            }
-            else if (0 == (byte)Metertype)
-            {
-                foreach (float PulseweightNumric in PulseweightType_ie23)
-                {
-                    float PulseweightIndex = (float)PulseweightNumric;
+                        0x10,           //start character
+                        REQ_UD2_C_FIELD,//REQ_UD2 command
+                        0x01,           //primary address
+                        (REQ_UD2_C_FIELD + 0x01),//check sum
+                        0x16            //end character
+                    };
 
-                    if (Temp_data == PulseweightIndex)
-                    {
-                        cbPulseweight.SelectedIndex = i;
-                        break;
-                    }
-                    else
-                        i++;
-                }
-            }
-        }
+        private byte[] Rec_frame = new byte[300]; //received frame buffer
 
-        private void Display_Pulseconstant(float Temp_data)
+        private byte[,] Rec_frame_ud = new byte[REC_FRAME_AMOUNT, 270];//for double buffering
+        private ushort[] Length_frame = new ushort[REC_FRAME_AMOUNT];//report user data length in lordframe.
+
+        private bool Flg_resend;
+        private ushort Timer_resend_cnt;
+        private ushort Timer_interval;
+
+        private bool Flg_blink = true;
+        private bool Flg_alarmblink;
+        private bool Flg_Comparameterchanged;
+        private bool Flg_Comparameterchanged_address;
+        private bool Flag;
+
+        //Meter Configuration
+        private tWiringtype Wiringtype;
+        private tWiringtype Wiringtype_config_glb = tWiringtype.e1PH2W_L_L;//keep the wiring config setting global, this value will be modified when wiring setting confirmation
+
+        private byte vtnum;//0 for UVN.
+        private byte ctnum;         //0 for CTs not used.
+        private byte vtnum_config_glb;//keep the wiring config setting global, for VT has limitation in 3Ph4W.
+        private byte ctnum_config_glb = 1;//keep the wiring config setting global
+
+        private tConfigStatus ConfigStatus = tConfigStatus.eNull;
+
+        private object[] Obj_config_wiring_iEM3135 = new object[]{ "1Ph2W L-L", "1Ph2W L-N", "1Ph3W L-L-N", "1Ph4W multi L with N", "3Ph3W", "3Ph4W",};
+        private object[] Obj_config_wiring_iEM3235 = new object[] { "1Ph2W LL NoVT 1CT", "1Ph2W LN NoVT 1CT", "1Ph3W LLN NoVT 2CT", "1P4W Multi L-N NoVT 2CT", "1P4W Multi L-N NoVT 3CT", 
+                                                                    "3Ph3W NoVT 1CT", "3Ph3W NoVT 2CT", "3Ph3W NoVT 3CT", "3Ph3W 2VT 1CT", "3Ph3W 2VT 2CT", "3Ph3W 2VT 3CT",
+                                                                    "3Ph4W NoVT 1CT", "3Ph4W NoVT 2CT", "3Ph4W NoVT 3CT", "3Ph4W 3VT 1CT", "3Ph4W 3VT 2CT", "3Ph4W 3VT 3CT" };
+
+        private object[] Obj_Pulseweight_iem3135 = new object[] { 1, 10, 20, 100, 200, 1000 };
+        private object[] Obj_Pulseweight_iem3235 = new object[] { 0.01, 0.1, 1, 10, 100, 500 };
+
+        private Byte Data_iTariff;
+        private Byte Data_iUnit;
+        private Byte Data_iDif;
+        private Byte Value_iVif;
+        private tEncodeType Value_EncodeType;
+        private Byte Cnt_value_num;
+        private byte[] Data_aDifE = new byte[10];
+        private byte[] Value_aVifE = new byte[10];
+        private StringBuilder InformationBuilder = new StringBuilder();
+
+        private System.ComponentModel.IContainer components;
+
+        public MbusMonitorForm()
         {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbPulseConstant.Clear();
-            tbPulseConstant.AppendText(Convert.ToString(Temp_data));
-
-            //use in meter setting page
-            numPulseConst.Text = ((UInt32)Temp_data).ToString();
+            InitializeComponent();
         }
+        
 
-        private void Display_Pickup_Setpoint(float Temp_data)
+        private void button2_Click(object sender, System.EventArgs e)
         {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbPkUpSetPoint.Clear();
-            tbPkUpSetPoint.AppendText(Convert.ToString(Temp_data));
-
-            //use in meter setting page
-            numAlmPkUpSetPoint.Text = ((ulong)Temp_data).ToString();
+            tabControl.TabPages.Add(tabPageMeterConfig);
         }
 
-        private void Display_Lastalarm_Value(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
 
-            tbAlmLastValue.Clear();
-            tbAlmLastValue.AppendText(Convert.ToString(Temp_data));
-        }
-
-        private void Display_VTPrimary(float Temp_data)
-        {
-            Temp_data = (float)Math.Round(Temp_data, 3);
-
-            tbVTPrimary.Clear();
-            tbVTPrimary.AppendText(Convert.ToString(Temp_data));
-            tbVTPrimary_config.Text = Temp_data.ToString();
-        }
-
-        /// <summary>
-        /// Math usage: BitConverter.ToInt64 #Returns a 64-bit signed integer converted from eight bytes at a specified position in a byte array.
-        /// </summary>
-        private void Display_Value_eINT48(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
-        {
-            byte TimeIndex;
-            byte Tempdata = (byte)Length;                     //length
-
-            byte[] TempByte = new byte[Tempdata + 2];
-
-            for (TimeIndex = 0; TimeIndex < Tempdata; TimeIndex++)
-                TempByte[TimeIndex] = Rec_frame_ud[Num_frame, index_frame_parse + TimeIndex];
-
-            long TempVariable = BitConverter.ToInt64(TempByte, 0);
-
-            if (tVariableType.eMETER_OPERATION_TIMER == Variabletype)
-            {
-                Display_Meter_Operation_Timer(TempVariable);
-            }
-            else
-                MessageBox.Show("INT48 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-        }
-
-        private void Display_Meter_Operation_Timer(long Temp_data)
-        {
-            lbRuningTime.Text = Convert.ToString(Temp_data);
-        }
-
-        private void Display_Value_eVariabledata(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
-        {
-            StringBuilder Builder = new StringBuilder();
-            byte Count = (byte)(Length - 1);
-
-            for (byte IndexB = 0; IndexB < Count; IndexB++)
-            {
-                Builder.Append((char)Rec_frame_ud[Num_frame, index_frame_parse + Length - 1 - IndexB]);
-            }
-
-            if (0 == (byte)Variabletype)
-            {
-                Display_Manufacturer(Builder);
-            }
-            else if (tVariableType.ePRODUCTMODEL == Variabletype)
-            {
-                Display_Productmodel(Builder);
-            }
-            else if (tVariableType.eFIRMWAREVERSION == Variabletype)
-            {
-                Display_Firmwareversion(Builder);
-            }
-            else
-                MessageBox.Show("Variable Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-
-            Builder.Clear();
-        }
-
-        private void Display_Manufacturer(StringBuilder Builder)
-        {
-            tbManufacture.Clear();
-            tbManufacture.AppendText(Builder.ToString());
-        }
-
-        private void Display_Productmodel(StringBuilder Builder)
-        {
-            tbMeterModel.Clear();
-            tbMeterModel.AppendText(Builder.ToString());
-        }
-
-        private void Display_Firmwareversion(StringBuilder Builder)
-        {
-            tbFirmwarever.Clear();
-            tbFirmwarever.AppendText(Builder.ToString());
-        }
     }
 }
