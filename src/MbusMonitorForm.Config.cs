@@ -93,19 +93,19 @@ namespace PelneDex
         private void Add_Buadrate(ref byte[] Frame, ref byte Index)
         {
             short baudrate = 0;
-            byte[] baudrangge = { 0xB8, 0xB9, 0xBA, 0xBB, 0xBC, 0xBD };
+            byte[] baudrange = { 0xB8, 0xB9, 0xBA, 0xBB, 0xBC, 0xBD };
 
             baudrate = (short)cbBaudrate_config.SelectedIndex;
 
-            Frame[Index++] = baudrangge[baudrate];
+            Frame[Index++] = baudrange[baudrate];
         }
         private void Add_Set_Address(ref byte[] Frame, ref byte Index)
         {
             byte address = 0;
 
-            byte.TryParse(tbAddress_config.Text.ToString(), out address);
+            byte.TryParse(tbAddress_config.Text, out address);
 
-            Frame[Index++] = (byte)(address);
+            Frame[Index++] = address;
         }
         private void Add_Set_Num_Of_Active_Tariff(ref byte[] Frame, ref byte Index)
         {
@@ -119,20 +119,20 @@ namespace PelneDex
         private void Add_Set_DI_Controlmode(ref byte[] Frame, ref byte Index)
         {
             short idx = 0;
-            ushort[] tariff_rate = { 0x00, 0x03, 0x05 };
+            ushort[] mode_config = { 0x00, 0x03, 0x05 };
 
             idx = (short)cbDIctrlmode.SelectedIndex;
-            Frame[Index++] = (byte)(tariff_rate[idx] & 0xFF);
-            Frame[Index++] = (byte)((tariff_rate[idx] >> 8) & 0xFF);
+            Frame[Index++] = (byte)(mode_config[idx] & 0xFF);
+            Frame[Index++] = (byte)((mode_config[idx] >> 8) & 0xFF);
         }
         private void Add_Set_DO_Controlmode(ref byte[] Frame, ref byte Index)
         {
             short idx = 0;
-            UInt16[] tariff_rate = { 0x02, 0x03, 0xFFFF };
+            UInt16[] mode_config = { 0x02, 0x03, 0xFFFF };
 
             idx = (short)cbDOctrlmode.SelectedIndex;
-            Frame[Index++] = (byte)(tariff_rate[idx] & 0xFF);
-            Frame[Index++] = (byte)((tariff_rate[idx] >> 8) & 0xFF);
+            Frame[Index++] = (byte)(mode_config[idx] & 0xFF);
+            Frame[Index++] = (byte)((mode_config[idx] >> 8) & 0xFF);
         }
         private void Add_Set_Pulseweight(ref byte[] Frame, ref byte Index)
         {

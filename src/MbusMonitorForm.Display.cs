@@ -11,13 +11,13 @@ namespace PelneDex
         /// </summary>
         private void Display_Value_eINT24(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
         {
-            byte TimeIndex;
-            byte Tempdata = (byte)Length;                     //length
+            byte i;
+            byte Temp_data_length = (byte)Length;                     //length
 
-            byte[] TempByte = new byte[Tempdata + 1];
+            byte[] TempByte = new byte[Temp_data_length + 1];
 
-            for (TimeIndex = 0; TimeIndex < Tempdata; TimeIndex++)
-                TempByte[TimeIndex] = Rec_frame_ud[Num_frame, index_frame_parse + TimeIndex];
+            for (i = 0; i < Temp_data_length; i++)
+                TempByte[i] = Rec_frame_ud[Num_frame, index_frame_parse + i];
 
             int TempVariable = BitConverter.ToInt32(TempByte, 0);
 
@@ -60,7 +60,7 @@ namespace PelneDex
             else if (tVariableType.ePOWERSYSTEM_CONFIG == Variabletype)
             {
                 Display_Powersystem_config(TempVariable);
-                Wiringtype = (tWiringtype)(byte)TempVariable;
+                Wiringtype = (tWiringtype)TempVariable;
             }
             else if (tVariableType.eNOMINAL_FREG == Variabletype)
             {
@@ -410,13 +410,13 @@ namespace PelneDex
         /// </summary>
         private void Display_Value_eINT32(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
         {
-            byte TimeIndex;
-            byte Tempdata = (byte)Length;                     //length
+            byte i;
+            byte Temp_data_length = (byte)Length;                     //length
 
-            byte[] TempByte = new byte[Tempdata];
+            byte[] TempByte = new byte[Temp_data_length];
 
-            for (TimeIndex = 0; TimeIndex < Tempdata; TimeIndex++)
-                TempByte[TimeIndex] = Rec_frame_ud[Num_frame, index_frame_parse + TimeIndex];
+            for (i = 0; i < Temp_data_length; i++)
+                TempByte[i] = Rec_frame_ud[Num_frame, index_frame_parse + i];
 
             int TempVariable = BitConverter.ToInt32(TempByte, 0);   //Change to 32-bit signed integer converted from 4 bytes
 
@@ -444,29 +444,17 @@ namespace PelneDex
 
         private void Display_Datetime_Energyreset(int Temp_data)
         {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            TempBuilder = Convert_datetime_format(Temp_data);
-
-            lbResetPartEDT.Text = TempBuilder.ToString();
+            lbResetPartEDT.Text = Convert_datetime_format(Temp_data).ToString();
         }
 
         private void Display_Datetime_Inputmetering_Reset(int Temp_data)
         {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            TempBuilder = Convert_datetime_format(Temp_data);
-
-            lbResetInputMeteringDT.Text = TempBuilder.ToString();
+            lbResetInputMeteringDT.Text = Convert_datetime_format(Temp_data).ToString();
         }
 
         private void Display_Datetime_System_Mulreg(int Temp_data)
         {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            TempBuilder = Convert_datetime_format(Temp_data);
-
-            lbSystemDT.Text = TempBuilder.ToString();
+            lbSystemDT.Text = Convert_datetime_format(Temp_data).ToString();
 
             try
             {
@@ -485,11 +473,7 @@ namespace PelneDex
 
         private void Display_Datetime_Last_Alarm(int Temp_data)
         {
-            StringBuilder TempBuilder = new StringBuilder();
-
-            TempBuilder = Convert_datetime_format(Temp_data);
-
-            lbLastAlarmDT.Text = TempBuilder.ToString();
+            lbLastAlarmDT.Text = Convert_datetime_format(Temp_data).ToString();
         }
 
         private StringBuilder Convert_datetime_format(int Temp_data)
@@ -500,7 +484,7 @@ namespace PelneDex
             byte Month = 0;
             byte Day = 0;
             byte Hour = 0;
-            byte Clock = 0;
+            byte Minute = 0;
 
             TempBuilder.Clear();
 
@@ -512,7 +496,7 @@ namespace PelneDex
 
             Hour = (byte)((Temp_data & 0X00001F00) >> 8);
 
-            Clock = (byte)(Temp_data & 0X0000003F);
+            Minute = (byte)(Temp_data & 0X0000003F);
 
             Year = ConverttoDecimal(Year);
 
@@ -522,9 +506,9 @@ namespace PelneDex
 
             Hour = ConverttoDecimal(Hour);
 
-            Clock = ConverttoDecimal(Clock);
+            Minute = ConverttoDecimal(Minute);
 
-            TempBuilder.Append(Month.ToString("X2") + "." + Day.ToString("X2") + ".20" + Year.ToString("X2") + " " + Hour.ToString("X2") + ":" + Clock.ToString("X2"));
+            TempBuilder.Append(Month.ToString("X2") + "." + Day.ToString("X2") + ".20" + Year.ToString("X2") + " " + Hour.ToString("X2") + ":" + Minute.ToString("X2"));
 
             return TempBuilder;
         }
@@ -541,13 +525,13 @@ namespace PelneDex
         /// </summary>
         private void Display_Value_eFLOAT32(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
         {
-            byte TimeIndex;
-            byte Tempdata = (byte)Length;                     //length
+            byte i;
+            byte Temp_data_length = (byte)Length;                     //length
 
-            byte[] TempByte = new byte[Tempdata];
+            byte[] TempByte = new byte[Temp_data_length];
 
-            for (TimeIndex = 0; TimeIndex < Tempdata; TimeIndex++)
-                TempByte[TimeIndex] = Rec_frame_ud[Num_frame, index_frame_parse + TimeIndex];
+            for (i = 0; i < Temp_data_length; i++)
+                TempByte[i] = Rec_frame_ud[Num_frame, index_frame_parse + i];
 
             float TempVariable = BitConverter.ToSingle(TempByte, 0);
 
@@ -897,8 +881,8 @@ namespace PelneDex
         private void Display_Pulseweight(float Temp_data)
         {
             byte i = 0;
-            float[] PulseweightType_ie32 = { 1, 10, 20, 100, 200, 1000 };
-            float[] PulseweightType_ie23 = { 0.01f, 0.1f, 1, 10, 100, 500 };
+            float[] PulseweightType_iem3135 = { 1, 10, 20, 100, 200, 1000 };
+            float[] PulseweightType_iem3235 = { 0.01f, 0.1f, 1, 10, 100, 500 };
 
             Temp_data = (float)Math.Round(Temp_data, 3);
 
@@ -906,11 +890,9 @@ namespace PelneDex
             tbPulseweight.AppendText(Convert.ToString(Temp_data));
             if (tMetetype.eIEM3135 == Metertype)
             {
-                foreach (float PulseweightNumric in PulseweightType_ie32)
+                foreach (float PulseweightNumric in PulseweightType_iem3135)
                 {
-                    float PulseweightIndex = (float)PulseweightNumric;
-
-                    if (Temp_data == PulseweightIndex)
+                    if (Temp_data == PulseweightNumric)
                     {
                         cbPulseweight.SelectedIndex = i;
                         break;
@@ -919,13 +901,11 @@ namespace PelneDex
                         i++;
                 }
             }
-            else if (0 == (byte)Metertype)
+            else if (tMetetype.eIEM3235 == Metertype)
             {
-                foreach (float PulseweightNumric in PulseweightType_ie23)
+                foreach (float PulseweightNumric in PulseweightType_iem3235)
                 {
-                    float PulseweightIndex = (float)PulseweightNumric;
-
-                    if (Temp_data == PulseweightIndex)
+                    if (Temp_data == PulseweightNumric)
                     {
                         cbPulseweight.SelectedIndex = i;
                         break;
@@ -980,13 +960,13 @@ namespace PelneDex
         /// </summary>
         private void Display_Value_eINT48(tVariableType Variabletype, int Num_frame, int index_frame_parse, int Length)
         {
-            byte TimeIndex;
-            byte Tempdata = (byte)Length;                     //length
+            byte i;
+            byte Temp_data_length = (byte)Length;                     //length
 
-            byte[] TempByte = new byte[Tempdata + 2];
+            byte[] TempByte = new byte[Temp_data_length + 2];
 
-            for (TimeIndex = 0; TimeIndex < Tempdata; TimeIndex++)
-                TempByte[TimeIndex] = Rec_frame_ud[Num_frame, index_frame_parse + TimeIndex];
+            for (i = 0; i < Temp_data_length; i++)
+                TempByte[i] = Rec_frame_ud[Num_frame, index_frame_parse + i];
 
             long TempVariable = BitConverter.ToInt64(TempByte, 0);
 
@@ -1013,7 +993,7 @@ namespace PelneDex
                 Builder.Append((char)Rec_frame_ud[Num_frame, index_frame_parse + Length - 1 - IndexB]);
             }
 
-            if (0 == (byte)Variabletype)
+            if (tVariableType.eMANUFACTURER == Variabletype)
             {
                 Display_Manufacturer(Builder);
             }

@@ -91,10 +91,7 @@ namespace PelneDex
         /// <param name="Temp_data">frame value</param>
         private double Convert_kilounit(long Temp_data)
         {
-            double Temp_data_float;
-            Temp_data_float = Temp_data / 1000.0;
-            Temp_data_float = Math.Round(Temp_data_float, 3);     //kWh            
-            return Temp_data_float;
+            return Math.Round(Temp_data / 1000.0, 3);     //kWh
         }
 
         /// <summary>
@@ -474,7 +471,7 @@ namespace PelneDex
                     Wiringtype = tWiringtype.e3PH4W;		            // 3P4W_L-L,L-N no VT; 3 CTs Frequent
                 }
             }
-            else if ((byte)metertype_temp == 0)//DISPLAY_METERTYPE_EIFLEX == metertype_temp
+            else if (tMetetype.eIEM3235 == metertype_temp)
             {
                 if (this.cbPwrSysConfig.SelectedIndex == 0)
                 {
@@ -672,7 +669,6 @@ namespace PelneDex
         /// <param name="Index">Index of Tx frame</param>
         private void Add_UD(byte Type_VIFE, ref byte[] Frame, ref byte Index)
         {
-            byte i;
             if (0x23 == Type_VIFE)
             {
                 Frame[Index] = 0x02; Index++;
@@ -842,10 +838,10 @@ namespace PelneDex
         /// <param name="Index">Index of Tx frame</param>
         private void Add_Wiring_Power_System_Configuration(ref byte[] Frame, ref byte Index)
         {
-            ushort Value_buad = 0;
-            Value_buad = (byte)Wiringtype_config_glb;
-            Frame[Index] = (byte)(Value_buad & 0xFF); Index++;
-            Frame[Index] = (byte)((Value_buad >> 8) & 0xFF); Index++;
+            ushort Value_wiring = 0;
+            Value_wiring = (byte)Wiringtype_config_glb;
+            Frame[Index] = (byte)(Value_wiring & 0xFF); Index++;
+            Frame[Index] = (byte)((Value_wiring >> 8) & 0xFF); Index++;
         }
 
         /// <summary>
@@ -856,10 +852,10 @@ namespace PelneDex
         private void Add_Wiring_Nominal_Freq(ref byte[] Frame, ref byte Index)
         {
             byte[] temp_value_fn_cfg = { 50, 60 };
-            ushort Value_buad = 0;
-            Value_buad = temp_value_fn_cfg[cbNominalFreq.SelectedIndex];
-            Frame[Index] = (byte)(Value_buad & 0xFF); Index++;
-            Frame[Index] = (byte)((Value_buad >> 8) & 0xFF); Index++;
+            ushort Value_wiring = 0;
+            Value_wiring = temp_value_fn_cfg[cbNominalFreq.SelectedIndex];
+            Frame[Index] = (byte)(Value_wiring & 0xFF); Index++;
+            Frame[Index] = (byte)((Value_wiring >> 8) & 0xFF); Index++;
         }
 
         /// <summary>

@@ -74,7 +74,7 @@ namespace PelneDex
             Comm.Parity = Parity.Even; /* set pairty check to even */
             Comm.DataReceived += new SerialDataReceivedEventHandler(comm_DataReceived); /* 指定Com1訊號中斷事件 */
             Mono_poll(Comm, comm_DataReceived);
-            Timer_timeout.Elapsed += new System.Timers.ElapsedEventHandler(theout);
+            Timer_timeout.Elapsed += new System.Timers.ElapsedEventHandler(Timer_timeout_Elapsed);
         }
 
 
@@ -93,10 +93,10 @@ namespace PelneDex
                     System.Threading.Thread.Sleep(200);
                     byte PrimaryAddress = 0;
                     byte.TryParse(tbAddress.Text, out PrimaryAddress);
-                    byte[] Shortframe_Req_buff = new byte[] { 0x10, (byte)0x5B, 0x01, (byte)0x5C, 0x16 };
+                    byte[] Shortframe_Req_buff = new byte[] { 0x10, 0x5B, 0x01, 0x5C, 0x16 };
                     Shortframe_Req_buff[1] = REQ_UD2_C_FIELD;
                     Shortframe_Req_buff[2] = PrimaryAddress;
-                    Shortframe_Req_buff[3] = Checksum(Shortframe_Req_buff, 2, 0);
+                    Shortframe_Req_buff[3] = Checksum(Shortframe_Req_buff, 2, SHORT_FRAME);
                     Send_frame(Shortframe_Req_buff, 5);
                 }
             }));
@@ -115,7 +115,7 @@ namespace PelneDex
             {
                 if ((Cnt_internal_index == 0) && (0xE5 == d))
                 {
-                    Builderinstance.Append(Convert.ToByte(d).ToString("X2") + " ");
+                    Builderinstance.Append(d.ToString("X2") + " ");
                     tbComFrame.AppendText(Builderinstance.ToString());
                     Builderinstance.Clear();
 
@@ -127,9 +127,9 @@ namespace PelneDex
                     return;
                 }
 
-                Builderinstance.Append(Convert.ToByte(d).ToString("X2") + " ");
+                Builderinstance.Append(d.ToString("X2") + " ");
 
-                Rec_frame[Cnt_internal_index++] = Convert.ToByte(d);
+                Rec_frame[Cnt_internal_index++] = d;
 
                 if (0x68 != Rec_frame[0]) /* restart find start byte */
                 {
@@ -314,8 +314,7 @@ namespace PelneDex
         /* 取得Slave的primary address */
         private byte Get_primaryaddress()
         {
-            byte primaryaddr = Rec_frame[5];
-            return (primaryaddr);
+            return Rec_frame[5];
         }
 
         /* Mono never raises SerialPort.DataReceived: there a 50 ms timer calls the handler while data waits */
@@ -368,7 +367,7 @@ namespace PelneDex
             /* update to GUI */
             foreach (byte b in frame)
             {
-                Builderinstance.Append(Convert.ToByte(b).ToString("X2") + " ");
+                Builderinstance.Append(b.ToString("X2") + " ");
             }
             tbComFrame.AppendText("\r\nTxD:" + Builderinstance.ToString() + "\r\nRxD:");
             Builderinstance.Clear();
@@ -384,7 +383,7 @@ namespace PelneDex
             Timer_timeout.Enabled = false;
         }
 
-        public void theout(Object source, System.Timers.ElapsedEventArgs e)
+        public void Timer_timeout_Elapsed(Object source, System.Timers.ElapsedEventArgs e)
         {
             Disable_Timer_Timeout();
             MessageBox.Show("No response received.", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
