@@ -195,13 +195,13 @@ namespace PelneDex
         {
             Byte_bit_fcb ^= Byte_fcb_mask;
 
-            Frame[0] = 0x68;
-            Frame[1] = (byte)(Length - 6);
-            Frame[2] = (byte)(Length - 6);
-            Frame[3] = 0x68;
-            Frame[4] = (byte)(0x53 | Byte_bit_fcb);
-            byte.TryParse(tbAddress.Text, out Frame[5]);
-            Frame[6] = 0x51;
+            Frame[LONG_FRAME_START_LOCATION] = LONG_FRAME_START_FLAG;
+            Frame[LONG_FRAME_LENGTH_LOCATION] = (byte)(Length - 6);
+            Frame[LONG_FRAME_LENGTH_REP_LOACTION] = (byte)(Length - 6);
+            Frame[LONG_FRAME_START__REP_LOCATION] = LONG_FRAME_START_FLAG;
+            Frame[LONG_FRAME_C_FIELD_LOCATION] = (byte)(LONG_FRAME_C_FIELD_SND_UD | Byte_bit_fcb);
+            byte.TryParse(tbAddress.Text, out Frame[LONG_FRAME_A_FIELD_LOCAITON]);
+            Frame[LONG_FRAME_CI_FIELD_LOCATION] = LONG_FRAME_CI_FIELD_SND_UD;
         }
 
         private void Add_frame_tail(ref byte[] Frame, byte Length)
@@ -216,7 +216,7 @@ namespace PelneDex
 
         private void Get_config_result(byte[] Frame)
         {
-            if (Frame[16] == 0x00)
+            if (Frame[RES_LONG_FRAME_STATUS_LOACTION] == 0x00)
             {
                 MessageBox.Show("Config Successfully!",
                     StringCaption,
@@ -271,13 +271,13 @@ namespace PelneDex
         {
             byte txFrameLength = 0x0F;
             byte[] txFrame = new byte[txFrameLength];
-            byte Index = 7;
+            byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
             Add_frame_head(ref txFrame, txFrameLength);
             Add_frame_tail(ref txFrame, txFrameLength);
-            Add_UD(0x6D, ref txFrame, ref Index);
+            Add_UD(VIF_DATETIME, ref txFrame, ref Index);
 
-            txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+            txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
             ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
             tabControl.Enabled = false;
@@ -297,13 +297,13 @@ namespace PelneDex
 
                 byte txFrameLength = 0x0E;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x11, ref txFrame, ref Index);
+                Add_UD(VIFE_MULTI_TARIFF_CONTROL_MODE, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -324,13 +324,13 @@ namespace PelneDex
 
                 byte txFrameLength = 0x09;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 6;
+                byte Index = LONG_FRAME_CI_FIELD_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0xB8, ref txFrame, ref Index);
+                Add_UD(SET_BAUDRATE, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 Flg_Comparameterchanged = true;
@@ -351,13 +351,13 @@ namespace PelneDex
 
                 byte txFrameLength = 0x0C;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x7A, ref txFrame, ref Index);
+                Add_UD(VIF_PRIMARY_ADDRESS, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 Flg_Comparameterchanged = true;
@@ -378,13 +378,13 @@ namespace PelneDex
                 StringCaption = "Set Active Tariff";
                 byte txFrameLength = 0x0E;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x10, ref txFrame, ref Index);
+                Add_UD(VIFE_NUM_OF_ACTIVE_TARIFF, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -404,13 +404,13 @@ namespace PelneDex
                 StringCaption = "Set Digtial Input control mode";
                 byte txFrameLength = 0x0E;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x1B, ref txFrame, ref Index);
+                Add_UD(VIFE_DIGITAL_INPUT_CONTROLMODE, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -430,13 +430,13 @@ namespace PelneDex
                 StringCaption = "Set Digtial Output control mode";
                 byte txFrameLength = 0x0E;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x1A, ref txFrame, ref Index);
+                Add_UD(VIFE_DIGITAL_OUTPUT_CONTROLMODE_STATUS, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -456,13 +456,13 @@ namespace PelneDex
                 StringCaption = "Reset Partial Energy";
                 byte txFrameLength = 0x0D;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x0D, ref txFrame, ref Index);
+                Add_UD(VIFE_PARTIAL_ENERGY, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -482,13 +482,13 @@ namespace PelneDex
                 StringCaption = "Reset Input Merting Counter";
                 byte txFrameLength = 0x0D;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x61, ref txFrame, ref Index);
+                Add_UD(VIFE_INPUT_METERING_ACCUMULATION, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -508,13 +508,13 @@ namespace PelneDex
                 StringCaption = "Set Pulse Weight";
                 byte txFrameLength = 0x10;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x2E, ref txFrame, ref Index);
+                Add_UD(VIFE_PULSE_WEIGHT, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -534,13 +534,13 @@ namespace PelneDex
                 StringCaption = "Set Pulse Duration";
                 byte txFrameLength = 0x0E;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x2C, ref txFrame, ref Index);
+                Add_UD(VIFE_PULSE_DURATION, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -560,13 +560,13 @@ namespace PelneDex
                 StringCaption = "Set Pulse Constant";
                 byte txFrameLength = 0x10;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x2F, ref txFrame, ref Index);
+                Add_UD(VIFE_PULSE_CONSTANT, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -586,13 +586,13 @@ namespace PelneDex
                 StringCaption = "Set Pickup Setpoint";
                 byte txFrameLength = 0x10;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x35, ref txFrame, ref Index);
+                Add_UD(VIFE_PICKUP_SETPOINT, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -612,13 +612,13 @@ namespace PelneDex
                 StringCaption = "Set Overload Alarm";
                 byte txFrameLength = 0x0E;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x34, ref txFrame, ref Index);
+                Add_UD(VIFE_OVERLOAD_ALARM_SETUP, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;
@@ -637,13 +637,13 @@ namespace PelneDex
                 StringCaption = "Acknowledge Overload Alarm";
                 byte txFrameLength = 0x0D;
                 byte[] txFrame = new byte[txFrameLength];
-                byte Index = 7;
+                byte Index = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref txFrame, txFrameLength);
                 Add_frame_tail(ref txFrame, txFrameLength);
-                Add_UD(0x38, ref txFrame, ref Index);
+                Add_UD(VIFE_UNACKNOWLEDGED_STATUS, ref txFrame, ref Index);
 
-                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), 1);
+                txFrame[txFrameLength - 2] = Checksum(txFrame, (byte)(txFrameLength - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 tabControl.Enabled = false;

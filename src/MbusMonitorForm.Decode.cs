@@ -95,17 +95,17 @@ namespace PelneDex
 
         private void Classfy_Variabletype_eVARIABLEDATA(int Num_frame, int index_frame_parse, int Length)
         {
-            if (0xFD == Value_iVif)
+            if (VIF_EXTENSION == Value_iVif)
             {
-                if (0x0A == Value_aVifE[0])
+                if (VIF_FD_MANUFACTURER == Value_aVifE[0])
                 {
                     Display_Value_eVariabledata(tVariableType.eMANUFACTURER, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x0C == Value_aVifE[0])
+                else if (VIF_FD_MODEL == Value_aVifE[0])
                 {
                     Display_Value_eVariabledata(tVariableType.ePRODUCTMODEL, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x0E == Value_aVifE[0])
+                else if (VIF_FD_FIRMWAREVERSION == Value_aVifE[0])
                 {
                     Display_Value_eVariabledata(tVariableType.eFIRMWAREVERSION, Num_frame, index_frame_parse, Length);
                 }
@@ -122,25 +122,25 @@ namespace PelneDex
 
         private void Classfy_Variabletype_eINT16(int Num_frame, int index_frame_parse, int Length)
         {
-            if (0xFF == Value_iVif)
+            if (VIF_MANU_SPECIFIC == Value_iVif)
             {
-                if (0x32 == Value_aVifE[0])
+                if (VIFE_DIGITAL_INPUT_STATUS == Value_aVifE[0])
                 {
                     Display_Value_eINT16(tVariableType.eDIGITALINPUT_STATUS, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x34 == Value_aVifE[0])
+                else if (VIFE_OVERLOAD_ALARM_SETUP == Value_aVifE[0])
                 {
                     Display_Value_eINT16(tVariableType.eOVERLOAD_ALARM_SETUP, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x36 == Value_aVifE[0])
+                else if (VIFE_DIGITAL_OUTPUT_ASSOCIATE == Value_aVifE[0])
                 {
                     Display_Value_eINT16(tVariableType.eDIGITALOUTPUT_ASSOCIATE, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x37 == Value_aVifE[0])
+                else if (VIFE_ACTIVATED_STATUS == Value_aVifE[0])
                 {
                     Display_Value_eINT16(tVariableType.eACTIVATED_STATUS, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x38 == Value_aVifE[0])
+                else if (VIFE_UNACKNOWLEDGED_STATUS == Value_aVifE[0])
                 {
                     Display_Value_eINT16(tVariableType.eUNACKNOWLEDGED_STATUS, Num_frame, index_frame_parse, Length);
                 }
@@ -157,17 +157,17 @@ namespace PelneDex
 
         private void Classfy_Variabletype_eINT24(int Num_frame, int index_frame_parse, int Length)
         {
-            if (0xFD == Value_iVif)
+            if (VIF_EXTENSION == Value_iVif)
             {
-                if (0x17 == Value_aVifE[0])
+                if (VIF_FD_ERRORFLAGS == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eDIAGNOSTICS_ACTIVE_BITMAPS, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x1B == Value_aVifE[0])
+                else if (VIF_FD_DIGITALINPUT == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eDIGITALINPUT_CONTROLMODE, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x1A == Value_aVifE[0])
+                else if (VIF_FD_DIGITALOUTPUT == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eDIGITALOUTPUT_CONTROLMODE_STATUS, Num_frame, index_frame_parse, Length);
                 }
@@ -176,61 +176,61 @@ namespace PelneDex
                     MessageBox.Show("INT24 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            else if (0xFF == Value_iVif)
+            else if (VIF_MANU_SPECIFIC == Value_iVif)
             {
-                if (0x10 == Value_aVifE[0])
+                if (VIFE_NUM_OF_ACTIVE_TARIFF == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eACTIVE_TARIFF_NUM, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x2C == Value_aVifE[0])
+                else if (VIFE_PULSE_DURATION == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eENERGY_PULSE_DUARTION, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x2D == Value_aVifE[0])
+                else if (VIFE_DIGITAL_OUTPUT_ASSOCIATION == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eDIGITAL_OUTPUT_ASSOCIAION, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x30 == Value_aVifE[0])
+                else if (VIFE_DIGITAL_INTPUT_ASSOCIATION == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eDIGITAL_INPUT_ASSOCIATION, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x21 == Value_aVifE[0])
+                else if (VIFE_NUM_OF_PHASES == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eNUM_OF_PHASES, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x22 == Value_aVifE[0])
+                else if (VIFE_NUM_OF_WIRES == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eNUM_OF_WIRES, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x23 == Value_aVifE[0])
+                else if (VIFE_POWER_SYSTEM_CONFIGUARTION == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.ePOWERSYSTEM_CONFIG, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x24 == Value_aVifE[0])
+                else if (VIFE_NOMINAL_FREQUENCY == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eNOMINAL_FREG, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x25 == Value_aVifE[0])
+                else if (VIFE_NUM_OF_VTS == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eNUM_OF_VT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x27 == Value_aVifE[0])
+                else if (VIFE_VT_SECONDARY == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eVT_SECONDARY, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x28 == Value_aVifE[0])
+                else if (VIFE_NUM_OF_CTS == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eNUM_OF_CT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x29 == Value_aVifE[0])
+                else if (VIFE_CT_PRIMARY == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eCT_PRIMARY, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x2A == Value_aVifE[0])
+                else if (VIFE_CT_SECONDARY == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eCT_SECONDARY, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x2B == Value_aVifE[0])
+                else if (VIFE_VT_CONNECTION_TYPE == Value_aVifE[0])
                 {
                     Display_Value_eINT24(tVariableType.eVT_CONNECTION_TYPE, Num_frame, index_frame_parse, Length);
                 }
@@ -249,17 +249,17 @@ namespace PelneDex
         {
             if (0xED == Value_iVif)
             {
-                if (0xFF == Value_aVifE[0])
+                if (VIF_MANU_SPECIFIC == Value_aVifE[0])
                 {
-                    if (0x0C == Value_aVifE[1])
+                    if (VIFE_ENERGY_RST_DATETIME == Value_aVifE[1])
                     {
                         Display_Value_eINT32(tVariableType.eDATETIME_ENERGYRESET, Num_frame, index_frame_parse, Length);
                     }
-                    else if (0x0E == Value_aVifE[1])
+                    else if (VIFE_INPUTMETERING_ACCU_RST_DATETIME == Value_aVifE[1])
                     {
                         Display_Value_eINT32(tVariableType.eDATETIME_INPUTMETERING_RESET, Num_frame, index_frame_parse, Length);
                     }
-                    else if (0x39 == Value_aVifE[1])
+                    else if (VIFE_DATETIME_LAST_ALARM == Value_aVifE[1])
                     {
                         Display_Value_eINT32(tVariableType.eDATETIME_LAST_ALARM, Num_frame, index_frame_parse, Length);
                     }
@@ -273,7 +273,7 @@ namespace PelneDex
                     MessageBox.Show("INT32 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            else if (0x6D == Value_iVif)
+            else if (VIF_DATETIME == Value_iVif)
             {
                 if (0x00 == Value_aVifE[0] && 0x00 == Value_aVifE[1])
                 {
@@ -292,25 +292,25 @@ namespace PelneDex
 
         private void Classfy_Variabletype_eFLOAT32(int Num_frame, int index_frame_parse, int Length)
         {
-            if (0xFD == Value_iVif)
+            if (VIF_EXTENSION == Value_iVif)
             {
                 if (0xDC == Value_aVifE[0])
                 {
-                    if (0xFF == Value_aVifE[1])
+                    if (VIF_MANU_SPECIFIC == Value_aVifE[1])
                     {
-                        if (0x01 == Value_aVifE[2])
+                        if (VIFE_L1 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eCURRENT_I1, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x02 == Value_aVifE[2])
+                        else if (VIFE_L2 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eCURRENT_I2, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x03 == Value_aVifE[2])
+                        else if (VIFE_L3 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eCURRENT_I3, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x00 == Value_aVifE[2])
+                        else if (VIFE_CURRENT_AVG == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eCURRENT_AVG, Num_frame, index_frame_parse, Length);
                         }
@@ -326,37 +326,37 @@ namespace PelneDex
                 }
                 else if (0xC9 == Value_aVifE[0])
                 {
-                    if (0xFF == Value_aVifE[1])
+                    if (VIF_MANU_SPECIFIC == Value_aVifE[1])
                     {
-                        if (0x05 == Value_aVifE[2])
+                        if (VIFE_L1L2 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eVOLTAGE_L1L2, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x06 == Value_aVifE[2])
+                        else if (VIFE_L2L3 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eVOLTAGE_L2L3, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x07 == Value_aVifE[2])
+                        else if (VIFE_L3L1 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eVOLTAGE_L3L1, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x08 == Value_aVifE[2])
+                        else if (VIFE_LL_AVG == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eVOLTAGE_LL_AVG, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x01 == Value_aVifE[2])
+                        else if (VIFE_L1 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eVOLTAGE_L1N, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x02 == Value_aVifE[2])
+                        else if (VIFE_L2 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eVOLTAGE_L2N, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x03 == Value_aVifE[2])
+                        else if (VIFE_L3 == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eVOLTAGE_L3N, Num_frame, index_frame_parse, Length);
                         }
-                        else if (0x04 == Value_aVifE[2])
+                        else if (VIFE_LN_AVG == Value_aVifE[2])
                         {
                             Display_Value_eFLOAT32(tVariableType.eVOLTAGE_LN_AVG, Num_frame, index_frame_parse, Length);
                         }
@@ -370,7 +370,7 @@ namespace PelneDex
                         MessageBox.Show("FLOAT32 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
-                else if (0x61 == Value_aVifE[0])
+                else if (VIF_FD_CUMULATION_CNT == Value_aVifE[0])
                 {
                     Display_Value_eFLOAT32(tVariableType.eINPUTMETERING_VALUE_1_FLOAT, Num_frame, index_frame_parse, Length);
                 }
@@ -381,17 +381,17 @@ namespace PelneDex
             }
             else if (0xAE == Value_iVif)
             {
-                if (0xFF == Value_aVifE[0])
+                if (VIF_MANU_SPECIFIC == Value_aVifE[0])
                 {
-                    if (0x01 == Value_aVifE[1])
+                    if (VIFE_L1 == Value_aVifE[1])
                     {
                         Display_Value_eFLOAT32(tVariableType.eACTPOWER_L1, Num_frame, index_frame_parse, Length);
                     }
-                    else if (0x02 == Value_aVifE[1])
+                    else if (VIFE_L2 == Value_aVifE[1])
                     {
                         Display_Value_eFLOAT32(tVariableType.eACTPOWER_L2, Num_frame, index_frame_parse, Length);
                     }
-                    else if (0x03 == Value_aVifE[1])
+                    else if (VIFE_L3 == Value_aVifE[1])
                     {
                         Display_Value_eFLOAT32(tVariableType.eACTPOWER_L3, Num_frame, index_frame_parse, Length);
                     }
@@ -405,7 +405,7 @@ namespace PelneDex
                     MessageBox.Show("FLOAT32 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            else if (0x2E == Value_iVif)
+            else if (VIF_POWER == Value_iVif)
             {
                 if (0x00 == Data_iUnit)
                 {
@@ -424,33 +424,33 @@ namespace PelneDex
                     MessageBox.Show("FLOAT32 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            else if (0xFF == Value_iVif)
+            else if (VIF_MANU_SPECIFIC == Value_iVif)
             {
-                if (0x0A == Value_aVifE[0])
+                if (VIFE_POWER_FACTOR == Value_aVifE[0])
                 {
                     Display_Value_eFLOAT32(tVariableType.ePOWERFACTOR, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x0B == Value_aVifE[0])
+                else if (VIFE_FREQUENCY == Value_aVifE[0])
                 {
                     Display_Value_eFLOAT32(tVariableType.eFREQUENCY, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x2E == Value_aVifE[0])
+                else if (VIFE_PULSE_WEIGHT == Value_aVifE[0])
                 {
                     Display_Value_eFLOAT32(tVariableType.ePULSE_WEIGHT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x2F == Value_aVifE[0])
+                else if (VIFE_PULSE_CONSTANT == Value_aVifE[0])
                 {
                     Display_Value_eFLOAT32(tVariableType.ePULSE_CONSTANT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x35 == Value_aVifE[0])
+                else if (VIFE_PICKUP_SETPOINT == Value_aVifE[0])
                 {
                     Display_Value_eFLOAT32(tVariableType.ePICKUP_SETPOINT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x3A == Value_aVifE[0])
+                else if (VIFE_VALUE_LAST_ALARM == Value_aVifE[0])
                 {
                     Display_Value_eFLOAT32(tVariableType.eVALUE_LAST_ALARM, Num_frame, index_frame_parse, Length);
                 }
-                else if (0x26 == Value_aVifE[0])
+                else if (VIFE_VT_PRIMARY == Value_aVifE[0])
                 {
                     Display_Value_eFLOAT32(tVariableType.eVT_PRIMARY, Num_frame, index_frame_parse, Length);
                 }
@@ -459,7 +459,7 @@ namespace PelneDex
                     MessageBox.Show("FLOAT32 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            else if (0x03 == Value_iVif)
+            else if (VIF_ENERGY == Value_iVif)
             {
                 if (0x00 == Value_aVifE[0] && 0x00 == Value_aVifE[1] && 0x00 == Data_iUnit && 0x00 == Data_iTariff)
                 {
@@ -492,31 +492,31 @@ namespace PelneDex
             }
             else if (0x83 == Value_iVif)
             {
-                if (0xFF == Value_aVifE[0] && 0x09 == Value_aVifE[1] && 0x00 == Data_iUnit && 0x00 == Data_iTariff)
+                if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_EXPORT_ENERGY == Value_aVifE[1] && 0x00 == Data_iUnit && 0x00 == Data_iTariff)
                 {
                     Display_Value_eFLOAT32(tVariableType.eACTENERGY_TOTAL_EXPORT_FLOAT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x09 == Value_aVifE[1] && 0x01 == Data_iUnit)
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_EXPORT_ENERGY == Value_aVifE[1] && 0x01 == Data_iUnit)
                 {
                     Display_Value_eFLOAT32(tVariableType.eREACTENERGY_TOTAL_EXPORT_FLOAT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x0D == Value_aVifE[1] && 0x00 == Data_iUnit)
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_PARTIAL_ENERGY == Value_aVifE[1] && 0x00 == Data_iUnit)
                 {
                     Display_Value_eFLOAT32(tVariableType.eACTENERGY_PARTIAL_IMPORT_FLOAT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x0D == Value_aVifE[1] && 0x01 == Data_iUnit)
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_PARTIAL_ENERGY == Value_aVifE[1] && 0x01 == Data_iUnit)
                 {
                     Display_Value_eFLOAT32(tVariableType.eREACTENERGY_PARTIAL_IMPORT_FLOAT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x01 == Value_aVifE[1])
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_L1 == Value_aVifE[1])
                 {
                     Display_Value_eFLOAT32(tVariableType.eACTENERGY_IMPORT_L1_FLOAT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x02 == Value_aVifE[1])
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_L2 == Value_aVifE[1])
                 {
                     Display_Value_eFLOAT32(tVariableType.eACTENERGY_IMPORT_L2_FLOAT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x03 == Value_aVifE[1])
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_L3 == Value_aVifE[1])
                 {
                     Display_Value_eFLOAT32(tVariableType.eACTENERGY_IMPORT_L3_FLOAT, Num_frame, index_frame_parse, Length);
                 }
@@ -533,9 +533,9 @@ namespace PelneDex
 
         private void Classfy_Variabletype_eINT48(int Num_frame, int index_frame_parse, int Length)
         {
-            if (0xFF == Value_iVif)
+            if (VIF_MANU_SPECIFIC == Value_iVif)
             {
-                if (0x20 == Value_aVifE[0])
+                if (VIFE_METER_OPERATION_TIME == Value_aVifE[0])
                 {
                     Display_Value_eINT48(tVariableType.eMETER_OPERATION_TIMER, Num_frame, index_frame_parse, Length);
                 }
@@ -552,7 +552,7 @@ namespace PelneDex
 
         private void Classfy_Variabletype_eINT64(int Num_frame, int index_frame_parse, int Length)
         {
-            if (0x03 == Value_iVif)
+            if (VIF_ENERGY == Value_iVif)
             {
                 if (0x00 == Value_aVifE[0] && 0x00 == Value_aVifE[1] && 0x00 == Data_iUnit && 0x00 == Data_iTariff)
                 {
@@ -585,31 +585,31 @@ namespace PelneDex
             }
             else if (0x83 == Value_iVif)
             {
-                if (0xFF == Value_aVifE[0] && 0x09 == Value_aVifE[1] && 0x00 == Data_iUnit && 0x00 == Data_iTariff)
+                if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_EXPORT_ENERGY == Value_aVifE[1] && 0x00 == Data_iUnit && 0x00 == Data_iTariff)
                 {
                     Display_Value_eINT64(tVariableType.eACTENERGY_TOTAL_EXPORT, Num_frame, index_frame_parse, Length);
                 }                
-                else if (0xFF == Value_aVifE[0] && 0x09 == Value_aVifE[1] && 0x01 == Data_iUnit)
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_EXPORT_ENERGY == Value_aVifE[1] && 0x01 == Data_iUnit)
                 {
                     Display_Value_eINT64(tVariableType.eREACTENERGY_TOTAL_EXPORT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x0D == Value_aVifE[1] && 0x00 == Data_iUnit)
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_PARTIAL_ENERGY == Value_aVifE[1] && 0x00 == Data_iUnit)
                 {
                     Display_Value_eINT64(tVariableType.eACTENERGY_PARTIAL_IMPORT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x0D == Value_aVifE[1] && 0x01 == Data_iUnit)
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_PARTIAL_ENERGY == Value_aVifE[1] && 0x01 == Data_iUnit)
                 {
                     Display_Value_eINT64(tVariableType.eREACTENERGY_PARTIAL_IMPORT, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x01 == Value_aVifE[1])
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_L1 == Value_aVifE[1])
                 {
                     Display_Value_eINT64(tVariableType.eACTENERGY_IMPORT_L1, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x02 == Value_aVifE[1])
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_L2 == Value_aVifE[1])
                 {
                     Display_Value_eINT64(tVariableType.eACTENERGY_IMPORT_L2, Num_frame, index_frame_parse, Length);
                 }
-                else if (0xFF == Value_aVifE[0] && 0x03 == Value_aVifE[1])
+                else if (VIF_MANU_SPECIFIC == Value_aVifE[0] && VIFE_L3 == Value_aVifE[1])
                 {
                     Display_Value_eINT64(tVariableType.eACTENERGY_IMPORT_L3, Num_frame, index_frame_parse, Length);
                 }
@@ -618,9 +618,9 @@ namespace PelneDex
                     MessageBox.Show("INT64 Data Error", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            else if (0xFD == Value_iVif)
+            else if (VIF_EXTENSION == Value_iVif)
             {
-                if (0x61 == Value_aVifE[0])
+                if (VIF_FD_CUMULATION_CNT == Value_aVifE[0])
                 {
                     Display_Value_eINT64(tVariableType.eINPUTMETERING_VALUE_1, Num_frame, index_frame_parse, Length);
                 }

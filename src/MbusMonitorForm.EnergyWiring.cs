@@ -639,21 +639,21 @@ namespace PelneDex
 
                 Byte Src_length = 51;
                 byte[] Tx_frame = new byte[Src_length];
-                byte Index_frame = 7;
+                byte Index_frame = LONG_FRAME_USERDATA_START_LOCATION;
 
                 Add_frame_head(ref Tx_frame, Src_length);
                 Add_frame_tail(ref Tx_frame, Src_length);
 
-                Add_UD(0x23, ref Tx_frame, ref Index_frame);		//Wiring_PowerSystemConfig
-                Add_UD(0x24, ref Tx_frame, ref Index_frame);		//Wiring_NominalFreq
-                Add_UD(0x26, ref Tx_frame, ref Index_frame);		//Wiring_VtPrimary
-                Add_UD(0x27, ref Tx_frame, ref Index_frame);		//Wiring_VtSecondary
-                Add_UD(0x28, ref Tx_frame, ref Index_frame);		//Wiring_NumOfCts
-                Add_UD(0x29, ref Tx_frame, ref Index_frame);		//Wiring_CtPrimary
-                Add_UD(0x2A, ref Tx_frame, ref Index_frame);		//Wiring_CtSecondary
-                Add_UD(0x2B, ref Tx_frame, ref Index_frame);		//Wiring_VtConnectionType
+                Add_UD(VIFE_POWER_SYSTEM_CONFIGUARTION, ref Tx_frame, ref Index_frame);		//Wiring_PowerSystemConfig
+                Add_UD(VIFE_NOMINAL_FREQUENCY, ref Tx_frame, ref Index_frame);		//Wiring_NominalFreq
+                Add_UD(VIFE_VT_PRIMARY, ref Tx_frame, ref Index_frame);		//Wiring_VtPrimary
+                Add_UD(VIFE_VT_SECONDARY, ref Tx_frame, ref Index_frame);		//Wiring_VtSecondary
+                Add_UD(VIFE_NUM_OF_CTS, ref Tx_frame, ref Index_frame);		//Wiring_NumOfCts
+                Add_UD(VIFE_CT_PRIMARY, ref Tx_frame, ref Index_frame);		//Wiring_CtPrimary
+                Add_UD(VIFE_CT_SECONDARY, ref Tx_frame, ref Index_frame);		//Wiring_CtSecondary
+                Add_UD(VIFE_VT_CONNECTION_TYPE, ref Tx_frame, ref Index_frame);		//Wiring_VtConnectionType
 
-                Tx_frame[Src_length - 2] = Checksum(Tx_frame, (Byte)(Src_length - 6), 0x01);
+                Tx_frame[Src_length - 2] = Checksum(Tx_frame, (Byte)(Src_length - 6), LONG_FRAME);
 
                 ConfigStatus = tConfigStatus.eWAIT_RESPONSE_E5;
                 this.tabControl.Enabled = false;
@@ -669,159 +669,159 @@ namespace PelneDex
         /// <param name="Index">Index of Tx frame</param>
         private void Add_UD(byte Type_VIFE, ref byte[] Frame, ref byte Index)
         {
-            if (0x23 == Type_VIFE)
+            if (VIFE_POWER_SYSTEM_CONFIGUARTION == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x23; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_POWER_SYSTEM_CONFIGUARTION; Index++;	//VIF
                 Add_Wiring_Power_System_Configuration(ref Frame, ref Index);
             }
-            else if (0x24 == Type_VIFE)
+            else if (VIFE_NOMINAL_FREQUENCY == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x24; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_NOMINAL_FREQUENCY; Index++;	//VIF
                 Add_Wiring_Nominal_Freq(ref Frame, ref Index);
             }
-            else if (0x26 == Type_VIFE)
+            else if (VIFE_VT_PRIMARY == Type_VIFE)
             {
-                Frame[Index] = 0x05; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x26; Index++;	//VIF
+                Frame[Index] = DIF_FLOAT32; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_VT_PRIMARY; Index++;	//VIF
                 Add_Wiring_VT_Primary(ref Frame, ref Index);
             }
-            else if (0x27 == Type_VIFE)
+            else if (VIFE_VT_SECONDARY == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x27; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_VT_SECONDARY; Index++;	//VIF
                 Add_Wiring_VT_Secondary(ref Frame, ref Index);
             }
-            else if (0x28 == Type_VIFE)
+            else if (VIFE_NUM_OF_CTS == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x28; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_NUM_OF_CTS; Index++;	//VIF
                 Add_Wiring_Num_Of_CTs(ref Frame, ref Index);
             }
-            else if (0x29 == Type_VIFE)
+            else if (VIFE_CT_PRIMARY == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x29; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_CT_PRIMARY; Index++;	//VIF
                 Add_Wiring_CT_Primary(ref Frame, ref Index);
             }
-            else if (0x2A == Type_VIFE)
+            else if (VIFE_CT_SECONDARY == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x2A; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_CT_SECONDARY; Index++;	//VIF
                 Add_Wiring_CT_Secondary(ref Frame, ref Index);
             }
-            else if (0x2B == Type_VIFE)
+            else if (VIFE_VT_CONNECTION_TYPE == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x2B; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_VT_CONNECTION_TYPE; Index++;	//VIF
                 Add_Wiring_VT_Connection_Type(ref Frame, ref Index);
             }
-            else if (0x6D == Type_VIFE)
+            else if (VIF_DATETIME == Type_VIFE)
             {
-                Frame[Index] = 0x04; Index++;
-                Frame[Index] = 0x6D; Index++;	//VIF
+                Frame[Index] = DIF_INT32; Index++;
+                Frame[Index] = VIF_DATETIME; Index++;	//VIF
                 Add_Datetime(ref Frame, ref Index);
             }
-            else if (0x11 == Type_VIFE)
+            else if (VIFE_MULTI_TARIFF_CONTROL_MODE == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x11; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_MULTI_TARIFF_CONTROL_MODE; Index++;	//VIF
                 Add_Tariff_Control_Mode(ref Frame, ref Index);
             }
-            else if (0x7A == Type_VIFE)
+            else if (VIF_PRIMARY_ADDRESS == Type_VIFE)
             {
-                Frame[Index] = 0x01; Index++;
-                Frame[Index] = 0x7A; Index++;	//VIF
+                Frame[Index] = DIF_INT8; Index++;
+                Frame[Index] = VIF_PRIMARY_ADDRESS; Index++;	//VIF
                 Add_Set_Address(ref Frame, ref Index);
             }
-            else if (0x10 == Type_VIFE)
+            else if (VIFE_NUM_OF_ACTIVE_TARIFF == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x10; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_NUM_OF_ACTIVE_TARIFF; Index++;	//VIF
                 Add_Set_Num_Of_Active_Tariff(ref Frame, ref Index);
             }
-            else if (0x1B == Type_VIFE)
+            else if (VIFE_DIGITAL_INPUT_CONTROLMODE == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFD; Index++;
-                Frame[Index] = 0x1B; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_EXTENSION; Index++;
+                Frame[Index] = VIFE_DIGITAL_INPUT_CONTROLMODE; Index++;	//VIF
                 Add_Set_DI_Controlmode(ref Frame, ref Index);
             }
-            else if (0x1A == Type_VIFE)
+            else if (VIFE_DIGITAL_OUTPUT_CONTROLMODE_STATUS == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFD; Index++;
-                Frame[Index] = 0x1A; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_EXTENSION; Index++;
+                Frame[Index] = VIFE_DIGITAL_OUTPUT_CONTROLMODE_STATUS; Index++;	//VIF
                 Add_Set_DO_Controlmode(ref Frame, ref Index);
             }
-            else if (0x0D == Type_VIFE)
+            else if (VIFE_PARTIAL_ENERGY == Type_VIFE)
             {
-                Frame[Index] = 0x00; Index++;
-                Frame[Index] = 0xFF; Index++;
+                Frame[Index] = DIF_NODATA; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
                 Frame[Index] = 0x8D; Index++;
-                Frame[Index] = 0x07; Index++;	// VIFE=0x0X, VIF=0x7D
+                Frame[Index] = VIFE_CLEAR_CONTENT; Index++;	// VIFE=0x0X, VIF=0x7D
             }
-            else if (0x61 == Type_VIFE)
+            else if (VIFE_INPUT_METERING_ACCUMULATION == Type_VIFE)
             {
-                Frame[Index] = 0x00; Index++;
-                Frame[Index] = 0xFD; Index++;
+                Frame[Index] = DIF_NODATA; Index++;
+                Frame[Index] = VIF_EXTENSION; Index++;
                 Frame[Index] = 0xE1; Index++;
-                Frame[Index] = 0x07; Index++;	// VIFE=0x6X, VIF=0x7D
+                Frame[Index] = VIFE_CLEAR_CONTENT; Index++;	// VIFE=0x6X, VIF=0x7D
             }
-            else if (0x2E == Type_VIFE)
+            else if (VIFE_PULSE_WEIGHT == Type_VIFE)
             {
-                Frame[Index] = 0x05; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x2E; Index++;	//VIF
+                Frame[Index] = DIF_FLOAT32; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_PULSE_WEIGHT; Index++;	//VIF
                 Add_Set_Pulseweight(ref Frame, ref Index);
             }
-            else if (0x2C == Type_VIFE)
+            else if (VIFE_PULSE_DURATION == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x2C; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_PULSE_DURATION; Index++;	//VIF
                 Add_Set_Energy_Pulse_Duration(ref Frame, ref Index);
             }
-            else if (0x2F == Type_VIFE)
+            else if (VIFE_PULSE_CONSTANT == Type_VIFE)
             {
-                Frame[Index] = 0x05; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x2F; Index++;	//VIF
+                Frame[Index] = DIF_FLOAT32; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_PULSE_CONSTANT; Index++;	//VIF
                 Add_Set_Pulse_Constant(ref Frame, ref Index);
             }
-            else if (0x35 == Type_VIFE)
+            else if (VIFE_PICKUP_SETPOINT == Type_VIFE)
             {
-                Frame[Index] = 0x05; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x35; Index++;	//VIF
+                Frame[Index] = DIF_FLOAT32; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_PICKUP_SETPOINT; Index++;	//VIF
                 Add_Set_Overload_Alarm_Pickup_Setpoint(ref Frame, ref Index);
             }
-            else if (0x34 == Type_VIFE)
+            else if (VIFE_OVERLOAD_ALARM_SETUP == Type_VIFE)
             {
-                Frame[Index] = 0x02; Index++;
-                Frame[Index] = 0xFF; Index++;
-                Frame[Index] = 0x34; Index++;	//VIF
+                Frame[Index] = DIF_INT16; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
+                Frame[Index] = VIFE_OVERLOAD_ALARM_SETUP; Index++;	//VIF
                 Add_Set_Overload_Alarm(ref Frame, ref Index);
             }
-            else if (0x38 == Type_VIFE)
+            else if (VIFE_UNACKNOWLEDGED_STATUS == Type_VIFE)
             {
-                Frame[Index] = 0x00; Index++;
-                Frame[Index] = 0xFF; Index++;
+                Frame[Index] = DIF_NODATA; Index++;
+                Frame[Index] = VIF_MANU_SPECIFIC; Index++;
                 Frame[Index] = 0xB8; Index++;
-                Frame[Index] = 0x07; Index++;	// VIFE=0xB8, VIF=0x7D
+                Frame[Index] = VIFE_CLEAR_CONTENT; Index++;	// VIFE=0xB8, VIF=0x7D
             }
-            else if (0xB8 == Type_VIFE)
+            else if (SET_BAUDRATE == Type_VIFE)
             {
                 Add_Buadrate(ref Frame, ref Index);
             }
