@@ -87,6 +87,10 @@ namespace PelneDex
             {
                 Classfy_Variabletype_eINT64(Num_frame, index_frame_parse, Length);
             }
+            else if(tEncodeType.eDATETIMENOSEC == Datatype)
+            {
+                Classfy_Variabletype_eINT32(Num_frame, index_frame_parse, Length);
+            }
             else
             {
                 MessageBox.Show("Classfy data type error", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
